@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using M4002WG2TCTDll;
+using M4002WG2TCTDll.ModbusAccess;
+using M4002WG2TCTDll.M4002WG2.ComboBoxData;
+using M4002WG2TCTDll.M4002WG2.Model;
+using M4002WG2TCTDll.Language;
+
+namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPreset
+{
+    /// <summary>
+    /// Gate shared by the common calibration-preset boxes.
+    /// </summary>
+    public struct AllChan
+    {
+        /// <summary>
+        /// Enabled for any sensor in pHSensors or in O2Sensors. The result also sets data.Enable.
+        /// </summary>
+        public static bool EnableComboBox(CfgData data)
+        {
+            KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> pair = CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1);
+            if (!TabForm1.pHSensors.Contains(pair.Value) && !TabForm1.O2Sensors.Contains(pair.Value))
+            {
+                data.Enable = false;
+                return false;
+            }
+
+            data.Enable = true;
+            return true;
+        }
+    }
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Windows.Forms;
+
+/***********************************************//**
+* @file StIfAccessorM4002WG2.cs
+* @brief EEPROM page number definition
+***************************************************/
+namespace M4002WG2TCTDll.M4002WG2
+{
+    /// <summary>
+    ///  Enum For Macros in stif_eeprom_conf.h
+    ///  Generate by Macros_to_Enum.ps1
+    /// </summary>
+    public enum EEPROM_PAGE_NUM
+    {
+        /// <summary>
+        /// Each name's number equals its value: page 103 is 0x67, giving 104 pages from 0 to 103.
+        /// No count member exists, so a bound has to be written as NVMEM_PAGENUM_103 + 1.
+        /// </summary>
+        NVMEM_PAGENUM_0 = 0x00,
+        NVMEM_PAGENUM_1 = 0x01,
+        NVMEM_PAGENUM_2 = 0x02,
+        NVMEM_PAGENUM_3 = 0x03,
+        NVMEM_PAGENUM_4 = 0x04,
+        NVMEM_PAGENUM_5 = 0x05,
+        NVMEM_PAGENUM_6 = 0x06,
+        NVMEM_PAGENUM_7 = 0x07,
+        NVMEM_PAGENUM_8 = 0x08,
+        NVMEM_PAGENUM_9 = 0x09,
+        NVMEM_PAGENUM_10 = 0x0A,
+        NVMEM_PAGENUM_11 = 0x0B,
+        NVMEM_PAGENUM_12 = 0x0C,
+        NVMEM_PAGENUM_13 = 0x0D,
+        NVMEM_PAGENUM_14 = 0x0E,
+        NVMEM_PAGENUM_15 = 0x0F,
+        NVMEM_PAGENUM_16 = 0x10,
+        NVMEM_PAGENUM_17 = 0x11,
+        NVMEM_PAGENUM_18 = 0x12,
+        NVMEM_PAGENUM_19 = 0x13,
+        NVMEM_PAGENUM_20 = 0x14,
+        NVMEM_PAGENUM_21 = 0x15,
+        NVMEM_PAGENUM_22 = 0x16,
+        NVMEM_PAGENUM_23 = 0x17,
+        NVMEM_PAGENUM_24 = 0x18,
+        NVMEM_PAGENUM_25 = 0x19,
+        NVMEM_PAGENUM_26 = 0x1A,
+        NVMEM_PAGENUM_27 = 0x1B,
+        NVMEM_PAGENUM_28 = 0x1C,
+        NVMEM_PAGENUM_29 = 0x1D,
+        NVMEM_PAGENUM_30 = 0x1E,
+        NVMEM_PAGENUM_31 = 0x1F,
+        NVMEM_PAGENUM_32 = 0x20,
+        NVMEM_PAGENUM_33 = 0x21,
+        NVMEM_PAGENUM_34 = 0x22,
+        NVMEM_PAGENUM_35 = 0x23,
+        NVMEM_PAGENUM_36 = 0x24,
+        NVMEM_PAGENUM_37 = 0x25,
+        NVMEM_PAGENUM_38 = 0x26,
+        NVMEM_PAGENUM_39 = 0x27,
+        NVMEM_PAGENUM_40 = 0x28,
+        NVMEM_PAGENUM_41 = 0x29,
+        NVMEM_PAGENUM_42 = 0x2A,
+        NVMEM_PAGENUM_43 = 0x2B,
+        NVMEM_PAGENUM_44 = 0x2C,
+        NVMEM_PAGENUM_45 = 0x2D,
+        NVMEM_PAGENUM_46 = 0x2E,
+        NVMEM_PAGENUM_47 = 0x2F,
+        NVMEM_PAGENUM_48 = 0x30,
+        NVMEM_PAGENUM_49 = 0x31,
+        NVMEM_PAGENUM_50 = 0x32,
+        NVMEM_PAGENUM_51 = 0x33,
+        NVMEM_PAGENUM_52 = 0x34,
+        NVMEM_PAGENUM_53 = 0x35,
+        NVMEM_PAGENUM_54 = 0x36,
+        NVMEM_PAGENUM_55 = 0x37,
+        NVMEM_PAGENUM_56 = 0x38,
+        NVMEM_PAGENUM_57 = 0x39,
+        NVMEM_PAGENUM_58 = 0x3A,
+        NVMEM_PAGENUM_59 = 0x3B,
+        NVMEM_PAGENUM_60 = 0x3C,
+        NVMEM_PAGENUM_61 = 0x3D,
+        NVMEM_PAGENUM_62 = 0x3E,
+        NVMEM_PAGENUM_63 = 0x3F,
+        NVMEM_PAGENUM_64 = 0x40,
+        NVMEM_PAGENUM_65 = 0x41,
+        NVMEM_PAGENUM_66 = 0x42,
+        NVMEM_PAGENUM_67 = 0x43,
+        NVMEM_PAGENUM_68 = 0x44,
+        NVMEM_PAGENUM_69 = 0x45,
+        NVMEM_PAGENUM_70 = 0x46,
+        NVMEM_PAGENUM_71 = 0x47,
+        NVMEM_PAGENUM_72 = 0x48,
+        NVMEM_PAGENUM_73 = 0x49,
+        NVMEM_PAGENUM_74 = 0x4A,
+        NVMEM_PAGENUM_75 = 0x4B,
+        NVMEM_PAGENUM_76 = 0x4C,
+        NVMEM_PAGENUM_77 = 0x4D,
+        NVMEM_PAGENUM_78 = 0x4E,
+        NVMEM_PAGENUM_79 = 0x4F,
+        NVMEM_PAGENUM_80 = 0x50,
+        NVMEM_PAGENUM_81 = 0x51,
+        NVMEM_PAGENUM_82 = 0x52,
+        NVMEM_PAGENUM_83 = 0x53,
+        NVMEM_PAGENUM_84 = 0x54,
+        NVMEM_PAGENUM_85 = 0x55,
+        NVMEM_PAGENUM_86 = 0x56,
+        NVMEM_PAGENUM_87 = 0x57,
+        NVMEM_PAGENUM_88 = 0x58,
+        NVMEM_PAGENUM_89 = 0x59,
+        NVMEM_PAGENUM_90 = 0x5A,
+        NVMEM_PAGENUM_91 = 0x5B,
+        NVMEM_PAGENUM_92 = 0x5C,
+        NVMEM_PAGENUM_93 = 0x5D,
+        NVMEM_PAGENUM_94 = 0x5E,
+        NVMEM_PAGENUM_95 = 0x5F,
+        NVMEM_PAGENUM_96 = 0x60,
+        NVMEM_PAGENUM_97 = 0x61,
+        NVMEM_PAGENUM_98 = 0x62,
+        NVMEM_PAGENUM_99 = 0x63,
+        NVMEM_PAGENUM_100 = 0x64,
+        NVMEM_PAGENUM_101 = 0x65,
+        NVMEM_PAGENUM_102 = 0x66,
+        /// <summary>
+        /// This is the highest page. Adding a page means appending here with value 0x68.
+        /// </summary>
+        NVMEM_PAGENUM_103 = 0x67,
+    }
+}

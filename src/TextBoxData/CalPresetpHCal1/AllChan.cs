@@ -1,0 +1,47 @@
+using System;
+using System.Linq;
+
+using System.Windows.Forms;
+
+namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalPresetpHCal1
+{
+    /// <summary>
+    /// pH Cal 1 preset. It is editable only for pH sensors on board 1 and is disabled, but not
+    /// hidden, for other types.
+    /// </summary>
+    public struct AllChan
+    {
+        public static bool EnableTextBox(CfgData data)
+        {
+            /**
+             * With Board1 channelsettype pH, enable editing
+             * */
+            var iData
+                = CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1);
+            if (!TabForm1.pHSensors.Contains(iData.Value))
+            {
+                data.Enable = false;
+                return false;
+            }
+            data.Enable = true;
+            return true;
+        }
+
+
+        public static void SetUI_TextBox(CfgData data)
+        {
+            // Without a second channel the field is disabled and nothing is processed.
+            if (!TabForm1.HasChannel2())
+            {
+                data.Enable = false;
+                return;
+            }
+            Opts.SaveUI_TextBox(data);
+        }
+
+        public static void SaveUI_TextBox(CfgData data)
+        {
+            Opts.SaveUI_TextBox(data);
+        }
+    }
+}
