@@ -6,12 +6,6 @@ namespace M4002WG2TCTDll.M4002WG2
     public partial class TabForm1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Bound settings grouped by priority, so the screen can be refreshed one priority at a
-        /// time. Each list keeps the order in which its settings were bound.
-        /// </summary>
-        Dictionary<uint, List<CfgData>> m_prioUI = new Dictionary<uint, List<CfgData>>();
-
-        /// <summary>
         /// Registers one setting twice over: keyed by its control in m_UI_DATA, and appended to its
         /// priority list, which is created on first use.
         /// </summary>

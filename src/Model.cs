@@ -8,7 +8,7 @@ namespace M4002WG2TCTDll.M4002WG2
     using Int16u = UInt16;
     using Int32u = UInt32;
     using Bool = Int32;
-    using rsp_1 = rspDataStr;
+
 
     public partial class Model
     {

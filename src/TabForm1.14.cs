@@ -4,9 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Data.OleDb;
-using GROUPHEALTH100;
 using System.Resources;
-using CustomMessageBox;
 
 namespace M4002WG2TCTDll.M4002WG2
 {

@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using Neo.ApplicationFramework.Controls;
-using Neo.ApplicationFramework.Interfaces;
-using Neo.ApplicationFramework.Tools.TreeViewDialogClass;
-using Neo.ApplicationFramework.Tools.TreeViewDialog;
-using PRM_M400.SENSOR;
 
 namespace M4002WG2TCTDll.M4002WG2
 {

@@ -1,19 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using F2.ModelDriver.TCT;
 using M4002WG2TCTDll.M4002WG2.ComboBoxData.AnalogOutput;
 using M4002WG2TCTDll.M4002WG2.TextBoxData.AnalogOutput;
-using F2.UI.TCT.UIType;
-using F2.ModelDriver.TCT.TLV;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.ModBus;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.Measurement;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.ModbusRTU;
-using M4002WG2TCTDll.M4002WG2.TextBoxData.ModbusRTU;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.ISM;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.System;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.Coefficient;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.Unit;
 
 namespace M4002WG2TCTDll.M4002WG2
 {

@@ -2,37 +2,6 @@ namespace M4002WG2TCTDll.M4002WG2
 {
     public partial class TabForm1
     {
-        public System.Windows.Forms.TextBox ch1pHSIPDurationTime;
-        public System.Windows.Forms.TextBox ch1pHCIPDurationTime;
-        public System.Windows.Forms.ComboBox ch1pHDLI;
-        public System.Windows.Forms.TextBox ch1pHACTInitial;
-        public System.Windows.Forms.TextBox ch1pHTTMInitial;
-        public System.Windows.Forms.TextBox ch1pHClaveMax;
-        public System.Windows.Forms.TextBox ch1pHSIPTemp;
-        public System.Windows.Forms.TextBox ch1pHSIPMax;
-        public System.Windows.Forms.TextBox ch1pHCIPTemp;
-        public System.Windows.Forms.TextBox ch1pHCIPMax;
-        public System.Windows.Forms.TextBox ch1Cond1WSIPDurationTime ;
-        public System.Windows.Forms.TextBox ch1Cond1WCIPDurationTime;
-        public System.Windows.Forms.TextBox ch1Cond1WSIPTemp;
-        public System.Windows.Forms.TextBox ch1Cond1WSIPMax;
-        public System.Windows.Forms.TextBox ch1Cond1WCIPTemp;
-        public System.Windows.Forms.TextBox ch1Cond1WCIPMax;
-        public System.Windows.Forms.TextBox ch1O2SIPDurationTime;
-        public System.Windows.Forms.TextBox ch1O2CIPDurationTime;
-        public System.Windows.Forms.TextBox ch1O2ACTInitial;
-        public System.Windows.Forms.TextBox ch1O2TTMInitial;
-        public System.Windows.Forms.TextBox ch1O2ClaveMax;
-        public System.Windows.Forms.TextBox ch1O2SIPTemp;
-        public System.Windows.Forms.TextBox ch1O2SIPMax;
-        public System.Windows.Forms.TextBox ch1O2CIPTemp;
-        public System.Windows.Forms.TextBox ch1O2CIPMax;
-        public System.Windows.Forms.TextBox ch1O2optACTInitial;
-        public System.Windows.Forms.TextBox ch1O2optClaveMax;
-        public System.Windows.Forms.TextBox ch1O2optSIPTemp;
-        public System.Windows.Forms.TextBox ch1O2optSIPMax;
-        public System.Windows.Forms.TextBox ch1O2optCIPTemp;
-        public System.Windows.Forms.TextBox ch1O2optCIPMax;
 
         private void BindUIData_ISMSetup()
         {

@@ -1412,7 +1412,6 @@ namespace M4002WG2TCTDll.M4002WG2
         public int sp5UsedChannel = 0;
         public int sp6UsedChannel = 0;
 
-        public delegate void SycTimeHandler();
         /// <summary>
         /// Starts null. Invoking it without a null check throws NullReferenceException.
         /// </summary>

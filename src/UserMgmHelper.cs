@@ -1,5 +1,3 @@
-using M4002WG2TCTDll.M3000Base;
-using M4002WG2TCTDll.ReadConfig;
 
 namespace M4002WG2TCTDll.M4002WG2
 {

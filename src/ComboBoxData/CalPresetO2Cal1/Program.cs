@@ -3,11 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using M4002WG2TCTDll;
-using M4002WG2TCTDll.Advance;
 using M4002WG2TCTDll.M4002WG2.ComboBoxData;
-using M4002WG2TCTDll.M4002WG2.Model;
-using M4002WG2TCTDll.ModbusAccess;
-using M4002WG2TCTDll.Language;
 
 namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPresetO2Cal1
 {

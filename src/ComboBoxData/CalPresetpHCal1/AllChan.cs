@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using M4002WG2TCTDll;
-using M4002WG2TCTDll.ModbusAccess;
 using M4002WG2TCTDll.M4002WG2.ComboBoxData;
-using M4002WG2TCTDll.M4002WG2.Model;
-using M4002WG2TCTDll.Language;
 
 namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPresetpHCal1
 {

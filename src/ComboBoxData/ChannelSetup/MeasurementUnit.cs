@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using xServerDll;
 
 namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
     public class MeasurementUnit {

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Windows.Forms;
 using M4002WG2TCTDll;
 using M4002WG2TCTDll.M4002WG2.ComboBoxData;
-using M4002WG2TCTDll.Advance;
-using M4002WG2TCTDll.M4002WG2.Model;
 
 namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ECController
 {

@@ -1,22 +1,7 @@
 using System;
 using System.Resources;
 using System.Windows.Forms;
-using DoorEquipment.Data.ConfigInfo;
 using M4002WG2DRALAVODll.M4002WG2;
-using Obmeno.Dralavo.ParameterServiceLib.Data.ConfigInfo;
-using Obmeno.Dralavo.ParameterServiceLib.Data.ConfigInfo.ConfigDataTypes;
-using Obmeno.Dralavo.ParameterServiceLib.Data.ConfigInfo.ConfigValueTypes;
-using Obmeno.Dralavo.ParameterServiceLib.Data.ConfigInfo.UIControlTypes;
-using Obmeno.Dralavo.ParameterServiceLib.Data.ConfigInfo.UIControlTypes.UIEventTypes;
-using Obmeno.Dralavo.ParameterServiceLib.Data.ConfigInfo.UIControlTypes.UIParameterTypes;
-using Obmeno.Dralavo.ParameterServiceLib.Data.NVMem;
-using Obmeno.Dralavo.ParameterServiceLib.Data.NVMem.NVMemOffsetTypes;
-using Obmeno.Dralavo.ParameterServiceLib.Data.NVMem.NVMemOffsetTypes.NVMemOffsetSources.NVMemOffsetSourceData;
-using Obmeno.Dralavo.ParameterServiceLib.Data.NVMem.NVMemTypes;
-using ParameterServiceLib.Data.ConfigInfo.ConfigDataTypes;
-using SpectraValueLib;
-using GeneralTypes;
-using GeneralTypes.UnitConvert;
 
 namespace M4002WG2DRALAVODll.M4002WG2 {
 	public partial class TabForm1 : Form {

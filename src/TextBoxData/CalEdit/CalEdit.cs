@@ -2,23 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using CLI.ISM;
-using CLI.ISM.ISMv2Enums;
-using CLI.ISM.Updates;
-using CLI.ISM.B_ISMParameter;
 
-using Common;
-using Section;
 
-using Section.MainBoard.Calibration.Input;
-using Section.MainBoard.Calibration.Input.pH;
-using Section.MainBoard.Calibration.Input.ORP;
-using Section.MainBoard.Calibration.Input.FourEC;
-using Section.MainBoard.Calibration.Input.ResidualChlorine;
-using Section.MainBoard.Calibration.Input.CC2;
-using Section.MainBoard.Calibration.Input.CC4;
-using Section.MainBoard.Calibration.Input.DualEC;
-using Section.MainBoard.Calibration.Input.MembraneSCI;
 
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalEdit
 {

@@ -1,17 +1,8 @@
 using System.Windows.Forms;
 
-using CLI.ISM;
-using CLI.ISM.ISMv2Enums;
-using CLI.ISM.B_ISMParameter;
 
-using Common;
 
-using Section;
 
-using Section.MainBoard.Calibration.Input.FourEC;
-using Section.MainBoard.Parameter.CondValue.CC.Calculate;
-using Section.MainBoard.Calibration.Input.CC2;
-using Section.MainBoard.Calibration.Input.CC4;
 
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ChannelSetup
 {

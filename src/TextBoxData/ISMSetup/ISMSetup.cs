@@ -1,38 +1,12 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using CLI.ISM;
-using CLI.ISM.ISMv2Enums;
-using CLI.ISM.Updates;
-using CLI.ISM.B_ISMParameter;
 
-using Common;
 
-using Section;
-using Section.ISMSetup;
 
-using Section.MainBoard.Calibration.Output;
-using Section.MainBoard.Calibration.Output.DO;
-using Section.MainBoard.Calibration.Output.PID_IN;
-using Section.MainBoard.Calibration.Output.DI_PULS;
-using Section.MainBoard.Calibration.Output.FV;
-using Section.MainBoard.Calibration.Output.Analog4_20;
 
-using Section.MainBoard.HartComm.Input;
-using Section.MainBoard.HartComm.Input.ISM;
 
-using Section.MainBoard.BoardChecks.Test;
 
-using Section.MainBoard;
-using Section.MainBoard.ContactConfiguration.Contact.Inductive_Conductif;
-using Section.MainBoard.Calibration.Input;
-using Section.MainBoard.Calibration.Input.DualEC;
-using Section.MainBoard.Calibration.Input.FourEC;
-using Section.MainBoard.Calibration.Input.pH;
-using Section.MainBoard.Calibration.Input.ORP;
-using Section.MainBoard.Parameter.CondValue.CC.Calculate;
-using Section.MainBoard.Calibration.Input.CC2;
-using Section.MainBoard.Calibration.Input.CC4;
 
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
 {

@@ -2,30 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using CLI.ISM;
-using CLI.ISM.ISMv2Enums;
-using CLI.ISM.Updates;
-using CLI.ISM.B_ISMParameter;
 
-using Common;
-using Section;
 
-using Section.MainBoard.Calibration.Input;
-using Section.MainBoard.Calibration.Input.O2OPT;
 
-using Section.MainBoard.ThirdPartyFirmware.InsertPlugSensor;
 
-using Section.MainBoard.FailSafeRoutine.FailSafe;
-using Section.MainBoard.FailSafeRoutine.FailSafe.O2OPT;
 
-using Section.MainBoard.HartComm.Input;
-using Section.MainBoard.HartComm.Input.O2OPT;
 
-using Section.MainBoard;
-using Section.MainBoard.HartComm.Input.RTDAnalog;
-using Section.MainBoard.Calibration.Output;
-using Section.MainBoard.Calibration.Output.O2;
-using Section.MainBoard.Parameter.TypicalParameters.Sample.Iterferences.ManualCompensation;
 
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.Paremeter
 {

@@ -1,0 +1,6 @@
+namespace M4002WG2TCTDll.M4002WG2
+{
+    public class CUpdateBuffer
+    {
+    }
+}
