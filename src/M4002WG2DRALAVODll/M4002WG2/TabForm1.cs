@@ -1,74 +1,9 @@
 using System;
 using System.Resources;
 using System.Windows.Forms;
-using M4002WG2DRALAVODll.M4002WG2;
 
-namespace M4002WG2DRALAVODll.M4002WG2 {
+namespace M4002WG2TCTDll.M4002WG2 {
 	public partial class TabForm1 : Form {
-
-		#region -------------------User control about----------------------
-
-		public System.Windows.Forms.ComboBox pid1Mode;
-		public System.Windows.Forms.ComboBox pid1AM;
-		public System.Windows.Forms.ComboBox pid1Hold;
-		public System.Windows.Forms.ComboBox pid1Display;
-		public System.Windows.Forms.ComboBox pid1Meas;
-		public System.Windows.Forms.ComboBox pid1Ch;
-
-		public System.Windows.Forms.TextBox pid1Td;
-		public System.Windows.Forms.TextBox pid1Gain;
-		public System.Windows.Forms.TextBox pid1Tr;
-		public System.Windows.Forms.TextBox pid1PropLow;
-		public System.Windows.Forms.Label pid1PropLowMeas;
-		public System.Windows.Forms.TextBox pid1PropHigh;
-		public System.Windows.Forms.Label pid1PropHighMeas;
-		public System.Windows.Forms.TextBox pid1DeadBand;
-		public System.Windows.Forms.Label pid1DeadbandMeas;
-		public System.Windows.Forms.TextBox pid1SP;
-		public System.Windows.Forms.Label pid1SPMeas;
-		public System.Windows.Forms.TextBox pid1CornerLimitLow;
-		public System.Windows.Forms.TextBox pid1CornerLimitLowInPercent;
-		public System.Windows.Forms.Label pid1CornerLowMeas;
-		public System.Windows.Forms.TextBox pid1CornerLimitHigh;
-		public System.Windows.Forms.TextBox pid1CornerLimitHighInPercent;
-		public System.Windows.Forms.Label pid1CornerHighMeas;
-		public System.Windows.Forms.ComboBox pid1RPFR2;
-		public System.Windows.Forms.ComboBox pid1RPFR1;
-		public System.Windows.Forms.TextBox pid1PulseFreq;
-		public System.Windows.Forms.ComboBox pid1RPLR2;
-		public System.Windows.Forms.ComboBox pid1RPLR1;
-		public System.Windows.Forms.TextBox pid1PulseLength;
-
-		public System.Windows.Forms.ComboBox alarmCh1HoldRState;
-		public System.Windows.Forms.TextBox alarmCh1HoldRDelay;
-		public System.Windows.Forms.ComboBox alarmCh1HoldRelay;
-		public System.Windows.Forms.ComboBox alarmCh1RState;
-		public System.Windows.Forms.TextBox alarmCh1RDelay;
-		public System.Windows.Forms.ComboBox alarmCh1Relay;
-		public System.Windows.Forms.CheckBox ch1AlarmShelfLifeExpired;
-		public System.Windows.Forms.CheckBox ch1AlarmSensorFault;
-		public System.Windows.Forms.CheckBox ch1AlarmProcessTemperature;
-		public System.Windows.Forms.CheckBox ch1AlarmElectronicsTemperature;
-		public System.Windows.Forms.CheckBox ch1AlarmMeasurementDiagnostics;
-		public System.Windows.Forms.CheckBox ch1AlarmElec;
-		public System.Windows.Forms.CheckBox ch1AlarmSpoterr;
-		public System.Windows.Forms.CheckBox ch1AlarmSignalerr;
-		public System.Windows.Forms.CheckBox ch1AlarmHarderr;
-		public System.Windows.Forms.CheckBox ch1AlarmShafterr;
-		public System.Windows.Forms.CheckBox ch1AlarmCondSensorShorted;
-		public System.Windows.Forms.CheckBox ch1AlarmTtm;
-		public System.Windows.Forms.CheckBox ch1AlarmCondCDeviation;
-		public System.Windows.Forms.CheckBox ch1AlarmAct;
-		public System.Windows.Forms.CheckBox ch1AlarmCondDrySensor;
-		public System.Windows.Forms.CheckBox ch1AlarmDLI;
-		public System.Windows.Forms.CheckBox ch1AlarmRrDiagnostics;
-		public System.Windows.Forms.CheckBox ch1AlarmSensorDisconnected;
-		public System.Windows.Forms.CheckBox ch1AlarmRgDiagnostics;
-		public System.Windows.Forms.CheckBox ch1AlarmClave;
-		public System.Windows.Forms.CheckBox ch1AlarmSIP;
-		public System.Windows.Forms.CheckBox ch1AlarmCIP;
-
-		#endregion User control about
 
 		/// <summary>
 		/// Binds every PID field on the tab to its stored parameter. Each block builds one binding
@@ -80,11 +15,11 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 			// pid1Ch and pid1Meas are both bound to element 0 of ID_FS_PID_MEAS. Each uses its own
 			// set and save converter. Both controls read and write that one stored value, so a
 			// change to either converter changes how the shared value is shown or written.
-			cfgData = new CfgData5(new UICtrl_ComboBox(pid1Ch, setUI_ComboBox : ComboBoxData.PIDControl.PIDOn.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.PIDOn.SaveUI_ComboBox),
+			cfgData = new CfgData5(new UICtrl_ComboBox(pid1Ch, setUI: ComboBoxData.PIDControl.PIDOn.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.PIDOn.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_MEAS, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData5(new UICtrl_ComboBox(pid1Meas, setUI_ComboBox : ComboBoxData.PIDControl.Measure.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.Measure.SaveUI_ComboBox),
+			cfgData = new CfgData5(new UICtrl_ComboBox(pid1Meas, setUI: ComboBoxData.PIDControl.Measure.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.Measure.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_MEAS, 0)
 			);
 			this.DataBind(cfgData);
@@ -103,7 +38,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_A_M, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData5(new UICtrl_ComboBox(pid1Mode, setUI_ComboBox : ComboBoxData.PIDControl.PIDMode.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.PIDMode.SaveUI_ComboBox),
+			cfgData = new CfgData5(new UICtrl_ComboBox(pid1Mode, setUI: ComboBoxData.PIDControl.PIDMode.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.PIDMode.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_MODE, 0)
 			);
 			this.DataBind(cfgData);
@@ -120,7 +55,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 			this.DataBind(cfgData);
 			// The unit labels are bound to an empty NVMem, so they have no stored value of their
 			// own. Their text is filled only by LabelData.PIDControl.Meas.SetUI_Label.
-			cfgData = new CfgData6(new UICtrl_Label(pid1CornerLowMeas, setUI_Label: LabelData.PIDControl.Meas.SetUI_Label),
+			cfgData = new CfgData6(new UICtrl_Label(pid1CornerLowMeas, setui: LabelData.PIDControl.Meas.SetUI_Label),
 				new NVMem()
 			);
 			this.DataBind(cfgData);
@@ -132,7 +67,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_CORNER_LIMIT_PERCENT, 1)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_Label(pid1CornerHighMeas, setUI_Label: LabelData.PIDControl.Meas.SetUI_Label),
+			cfgData = new CfgData6(new UICtrl_Label(pid1CornerHighMeas, setui: LabelData.PIDControl.Meas.SetUI_Label),
 				new NVMem()
 			);
 			this.DataBind(cfgData);
@@ -142,7 +77,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_SETPOINT, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_Label(pid1SPMeas, setUI_Label: LabelData.PIDControl.Meas.SetUI_Label),
+			cfgData = new CfgData6(new UICtrl_Label(pid1SPMeas, setui: LabelData.PIDControl.Meas.SetUI_Label),
 				new NVMem()
 			);
 			this.DataBind(cfgData);
@@ -150,7 +85,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_DEADBAND, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_Label(pid1DeadbandMeas, setUI_Label: LabelData.PIDControl.Meas.SetUI_Label),
+			cfgData = new CfgData6(new UICtrl_Label(pid1DeadbandMeas, setui: LabelData.PIDControl.Meas.SetUI_Label),
 				new NVMem()
 			);
 			this.DataBind(cfgData);
@@ -160,7 +95,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_PROP_LIMIT, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_Label(pid1PropLowMeas, setUI_Label: LabelData.PIDControl.Meas.SetUI_Label),
+			cfgData = new CfgData6(new UICtrl_Label(pid1PropLowMeas, setui: LabelData.PIDControl.Meas.SetUI_Label),
 				new NVMem()
 			);
 			this.DataBind(cfgData);
@@ -168,17 +103,17 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_PROP_LIMIT, 1)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_Label(pid1PropHighMeas, setUI_Label: LabelData.PIDControl.Meas.SetUI_Label),
+			cfgData = new CfgData6(new UICtrl_Label(pid1PropHighMeas, setui: LabelData.PIDControl.Meas.SetUI_Label),
 				new NVMem()
 			);
 			this.DataBind(cfgData);
 			// Index 0 of ID_FS_PID_RELAY_X_Y goes with relay 1 and index 1 with relay 2. The
 			// frequency combos below rely on the same split.
-			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPLR1, setUI_ComboBox : ComboBoxData.PIDControl.ROPLength1.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.ROPLength1.SaveUI_ComboBox),
+			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPLR1, setUI: ComboBoxData.PIDControl.ROPLength1.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.ROPLength1.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_RELAY_X_Y, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPLR2, setUI_ComboBox : ComboBoxData.PIDControl.ROPLength2.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.ROPLength2.SaveUI_ComboBox),
+			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPLR2, setUI: ComboBoxData.PIDControl.ROPLength2.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.ROPLength2.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_RELAY_X_Y, 1)
 			);
 			this.DataBind(cfgData);
@@ -189,11 +124,11 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 			// The frequency combos use the same ID_FS_PID_RELAY_X_Y elements as the length combos,
 			// index 0 for relay 1 and index 1 for relay 2. Each pair of controls shares one stored
 			// value and shows it through different converters.
-			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPFR1, setUI_ComboBox : ComboBoxData.PIDControl.ROPFrequency1.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.ROPFrequency1.SaveUI_ComboBox),
+			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPFR1, setUI: ComboBoxData.PIDControl.ROPFrequency1.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.ROPFrequency1.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_RELAY_X_Y, 0)
 			);
 			this.DataBind(cfgData);
-			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPFR2, setUI_ComboBox : ComboBoxData.PIDControl.ROPFrequency2.SetUI_ComboBox, saveUI_ComboBox : ComboBoxData.PIDControl.ROPFrequency2.SaveUI_ComboBox),
+			cfgData = new CfgData6(new UICtrl_ComboBox(pid1RPFR2, setUI: ComboBoxData.PIDControl.ROPFrequency2.SetUI_ComboBox, saveUI: ComboBoxData.PIDControl.ROPFrequency2.SaveUI_ComboBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_PID_RELAY_X_Y, 1)
 			);
 			this.DataBind(cfgData);
@@ -258,82 +193,82 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 			// gives element 1 with mask 32, and i = 41 gives element 5 with mask 2. The mask is
 			// cast to byte, so i % 8 keeps it at 128 or below.
 			int i = 0;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSensorDisconnected, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSensorDisconnected, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 1;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCIP, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCIP, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 2;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSIP, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSIP, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 3;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmDLI, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmDLI, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 4;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmAct, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmAct, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 5;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmTtm, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmTtm, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 6;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmClave, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmClave, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 7;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmRgDiagnostics, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmRgDiagnostics, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 8;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmRrDiagnostics, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmRrDiagnostics, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 9;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCondDrySensor, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCondDrySensor, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 10;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCondSensorShorted, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCondSensorShorted, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 12;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCondCDeviation, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmCondCDeviation, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 13;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmShafterr, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmShafterr, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 14;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSignalerr, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSignalerr, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 15;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmHarderr, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmHarderr, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 16;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSpoterr, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSpoterr, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
@@ -341,7 +276,7 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 			// element 1 with mask 8, next to bits 10 and 12, so the order of these blocks does not
 			// matter.
 			i = 11;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmElec, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmElec, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
@@ -349,27 +284,27 @@ namespace M4002WG2DRALAVODll.M4002WG2 {
 			// through 36. Bits 37 to 39 are in element 4 with masks 32, 64 and 128. Bits 40 and 41
 			// are in element 5.
 			i = 37;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmProcessTemperature, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmProcessTemperature, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 38;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSensorFault, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmSensorFault, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 39;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmShelfLifeExpired, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmShelfLifeExpired, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 40;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmMeasurementDiagnostics, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmMeasurementDiagnostics, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
 			i = 41;
-			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmElectronicsTemperature, (byte)Math.Pow(2, i % 8), setUI_CheckBox: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, saveUI_CheckBox: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
+			cfgData = new CfgData2(new UICtrl_CheckBox(ch1AlarmElectronicsTemperature, (byte)Math.Pow(2, i % 8), SetUI: CheckBoxData.SensorAlarm.Event.SetUI_CheckBox, SaveUI: CheckBoxData.SensorAlarm.Event.SaveUI_CheckBox),
 				new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_ISM_ALARM_EVENT_ONOFF, (int)(i / 8))
 			);
 			this.DataBind(cfgData);
