@@ -506,8 +506,9 @@ namespace M4002WG2TCTDll.M4002WG2
         };
 
         /// <summary>
-        /// Chooses the table from the runtime type of the boxed enum. Any other type returns null,
-        /// and a null id throws when GetType is called.
+        /// Chooses the table from the runtime type of the boxed enum. Any other type, or a main id
+        /// without a table row (ID_FS_TDL_CHANNEL_NUM), returns null, and a null id throws when
+        /// GetType is called.
         /// </summary>
         public S_NVMEM_DATA_RES GetNvmemDataRes(object id)
         {
@@ -515,7 +516,8 @@ namespace M4002WG2TCTDll.M4002WG2
 
             if (typeof(E_NVMEM_M_FS_ID) == t)
             {
-                return NVMem_Main_FS_Table[(E_NVMEM_M_FS_ID)id];
+                S_NVMEM_DATA_RES res;
+                return NVMem_Main_FS_Table.TryGetValue((E_NVMEM_M_FS_ID)id, out res) ? res : null;
             }
             else if (typeof(E_NVMEM_S_FS_ID) == t)
             {

@@ -366,7 +366,7 @@ namespace M4002WG2TCTDll
                     // With page 2, a page size of 64 and start address 10, channel 1 reads byte
                     // 138 and channel 2 reads byte 139. It always reads EEPROMBuf[0] and the main
                     // board's page size, whichever board the field belongs to.
-                    return (E_CHANNEL_ATTR)(bufIns.EEPROMBuf[0][(resIns.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)) + resIns.StartAddr + ((SLAVEBOARD.SLAVE1 == slaveIns) ? 0 : 1)]);
+                    return (E_CHANNEL_ATTR)(bufIns.EEPROMBuf[0][((int)resIns.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)) + resIns.StartAddr + ((SLAVEBOARD.SLAVE1 == slaveIns) ? 0 : 1)]);
                 }
 
                 public static void SetUI_TextBox(CfgData data)
@@ -447,7 +447,7 @@ namespace M4002WG2TCTDll
                     Model modelIns = Model.GetInstance();
                     var slaveIns = (data.eeprom.offset as NVMemOffset_Paremeter).slave;
                     var resIns = modelIns.GetNvmemDataRes(E_NVMEM_M_FS_ID.ID_FS_CHANNEL_ATTRIBUTE);
-                    return (E_CHANNEL_ATTR)(bufIns.EEPROMBuf[0][(resIns.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)) + resIns.StartAddr + ((SLAVEBOARD.SLAVE1 == slaveIns) ? 0 : 1)]);
+                    return (E_CHANNEL_ATTR)(bufIns.EEPROMBuf[0][((int)resIns.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)) + resIns.StartAddr + ((SLAVEBOARD.SLAVE1 == slaveIns) ? 0 : 1)]);
                 }
 
                 /// <summary>

@@ -26,19 +26,19 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ECController
             ComboBox box = (ComboBox)(data.ui.ctrl);
 
             items[0] = "None";
-            Model.S_NVMEM_DATA_RES fsPump;
+            S_NVMEM_DATA_RES fsPump;
             string strPump1Name;
             string strPump2Name;
             string strPump3Name;
-            fsPump = Model.GetInstance().NVMem_Control_FS_Table[Model.E_NVMEM_C_FS_ID.ID_FS_CB_PUMP1_MEDIUM];
+            fsPump = Model.GetInstance().NVMem_Control_FS_Table[E_NVMEM_C_FS_ID.ID_FS_CB_PUMP1_MEDIUM];
             // Each name is read with the length from its FS table entry. Pumps 1 to 3 fill items 1
             // to 3 in that order.
             CUpdateBuffer.GetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, fsPump.Page, fsPump.StartAddr, fsPump.Length, out strPump1Name);
             items[1] = strPump1Name;
-            fsPump = Model.GetInstance().NVMem_Control_FS_Table[Model.E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_MEDIUM];
+            fsPump = Model.GetInstance().NVMem_Control_FS_Table[E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_MEDIUM];
             CUpdateBuffer.GetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, fsPump.Page, fsPump.StartAddr, fsPump.Length, out strPump2Name);
             items[2] = strPump2Name;
-            fsPump = Model.GetInstance().NVMem_Control_FS_Table[Model.E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_MEDIUM];
+            fsPump = Model.GetInstance().NVMem_Control_FS_Table[E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_MEDIUM];
             CUpdateBuffer.GetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, fsPump.Page, fsPump.StartAddr, fsPump.Length, out strPump3Name);
             items[3] = strPump3Name;
 

@@ -55,7 +55,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ECController
         {
             ComboBox box = (ComboBox)(data.ui.ctrl);
             byte sensorTypeFlag;
-            Model.S_NVMEM_DATA_RES fsSensorFlage = Model.GetInstance().NVMem_Control_FS_Table[Model.E_NVMEM_C_FS_ID.ID_FS_CB_SENSOR_FLAG];
+            S_NVMEM_DATA_RES fsSensorFlage = Model.GetInstance().NVMem_Control_FS_Table[E_NVMEM_C_FS_ID.ID_FS_CB_SENSOR_FLAG];
             // Reads the single sensor-flag byte at the address the FS table gives.
             CUpdateBuffer.GetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, fsSensorFlage.Page, fsSensorFlage.StartAddr, 0, out sensorTypeFlag);
             // Only 0 selects the pH list. Any other flag value shows the O2 list.

@@ -8,8 +8,8 @@ using System.Windows.Forms;
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalEdit
 {
     /// <summary>
-    /// Enabled only for a COND2_1W sensor whose attribute is Channel1 on the field's board. This is
-    /// the opposite of the ISM setup rule, which disables on Channel1.
+    /// Enabled only for a COND2_1W sensor whose attribute is analog on the field's board. This is
+    /// the opposite of the ISM setup rule, which disables on analog.
     /// </summary>
     public struct AnalogCond2e
     {
@@ -32,7 +32,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalEdit
 
                 KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(board);
 
-                if (info.Value != E_SENSOR_TYPE.SENSOR_TYPE_COND2_1W || E_CHANNEL_ATTR.Channel1 != info.Key)
+                if (info.Value != E_SENSOR_TYPE.SENSOR_TYPE_COND2_1W || E_CHANNEL_ATTR.CHANATTR_ANALOG != info.Key)
                 {
                     data.Enable = false;
                     return;
@@ -89,7 +89,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalEdit
                 }
 
                 KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(board);
-                if (info.Value != E_SENSOR_TYPE.SENSOR_TYPE_COND4_1W || E_CHANNEL_ATTR.Channel1 != info.Key)
+                if (info.Value != E_SENSOR_TYPE.SENSOR_TYPE_COND4_1W || E_CHANNEL_ATTR.CHANATTR_ANALOG != info.Key)
                 {
                     data.Enable = false;
                     return;
@@ -153,8 +153,8 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalEdit
                 KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(board);
 
                 // Enabled for either two- or four-electrode conductivity, but only with the
-                // Channel1 attribute.
-                if (E_CHANNEL_ATTR.Channel1 != info.Key ||
+                // analog attribute.
+                if (E_CHANNEL_ATTR.CHANATTR_ANALOG != info.Key ||
                     (false == (info.Value == E_SENSOR_TYPE.SENSOR_TYPE_COND4_1W || info.Value == E_SENSOR_TYPE.SENSOR_TYPE_COND2_1W)))
                 {
                     data.Enable = false;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
 {
     /// <summary>
-    /// Channel 1 settings are disabled when the channel attribute is Channel1 and enabled
+    /// Channel 1 settings are disabled when the channel attribute is analog and enabled
     /// otherwise.
     /// </summary>
     public struct AllChan1
@@ -20,7 +20,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
         {
             KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1);
 
-            if (E_CHANNEL_ATTR.Channel1 == info.Key)
+            if (E_CHANNEL_ATTR.CHANATTR_ANALOG == info.Key)
             {
                 data.Enable = false;
                 return;
@@ -61,7 +61,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
 
             KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE2);
 
-            if (E_CHANNEL_ATTR.Channel1 == info.Key)
+            if (E_CHANNEL_ATTR.CHANATTR_ANALOG == info.Key)
             {
                 data.Enable = false;
                 return;
@@ -86,7 +86,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
         {
             KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1);
 
-            if (E_CHANNEL_ATTR.Channel1 == info.Key)
+            if (E_CHANNEL_ATTR.CHANATTR_ANALOG == info.Key)
             {
                 data.Enable = false;
                 return;
@@ -112,7 +112,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
         {
             KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> info = CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1);
 
-            if (E_CHANNEL_ATTR.Channel1 == info.Key)
+            if (E_CHANNEL_ATTR.CHANATTR_ANALOG == info.Key)
             {
                 data.Enable = false;
                 return;

@@ -539,10 +539,10 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.Paremeter
                     return;
                 }
                 var ret = CUpdateBuffer.GetCurrentSensorType(slavenum);
-                // Both a CO2 sensor and the CHANNEL_MC channel attribute are required, so a CO2
+                // Both a CO2 sensor and the analog channel attribute are required, so a CO2
                 // sensor on another channel kind stays disabled.
                 if (false == TabForm1.CO2Sensors.Contains(ret.Value) ||
-                    ret.Key != E_CHANNEL_ATTR.CHANNEL_MC)
+                    ret.Key != E_CHANNEL_ATTR.CHANATTR_ANALOG)
                 {
                     data.Enable = false;
                     return;
