@@ -24,7 +24,7 @@ namespace M4002WG2TCTDll.M4002WG2
             CfgData cfg;
 
             // The program box is bound without a device-memory location, unlike the fields below.
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_ComboBox(cbxpHProgram
                             , new Opt(ComboBoxData.CalPresetpHCal2.Program.SetUI_ComboBox)
                             , new Opt(ComboBoxData.CalPresetpHCal2.Program.SaveUI_ComboBox)
@@ -32,7 +32,7 @@ namespace M4002WG2TCTDll.M4002WG2
             DataBind(cfg);
 
             // Every device-memory field on this page uses the SLAVE1 offset.
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_ComboBox(cbxpHCal2Unit
                             , new Opt(ComboBoxData.CalPresetpHCal2.Unit.SetUI_ComboBox)
                             , new Opt(ComboBoxData.CalPresetpHCal2.Unit.SaveUI_ComboBox)
@@ -42,7 +42,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 );    
             DataBind(cfg);
 
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_ComboBox(cbxpHCal2Save
                             , new Opt(ComboBoxData.CalPreset.CalMode.SetUI_ComboBox)
                             , new Opt(ComboBoxData.CalPreset.CalMode.SaveUI_ComboBox)
@@ -53,7 +53,7 @@ namespace M4002WG2TCTDll.M4002WG2
             DataBind(cfg);
 
             // Stability is bound through its enum type instead of set and save delegates.
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_ComboBox(cbxpHCal2Stability
                             , typeof(ComboBoxData.CalPreset.pHStabilty)
                             )
@@ -62,7 +62,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 );
             DataBind(cfg);
 
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_ComboBox(cbxpHCal2BufTable
                             , new Opt(ComboBoxData.CalPreset.BufTable.SetUI_ComboBox)
                             , new Opt(ComboBoxData.CalPreset.BufTable.SaveUI_ComboBox)
@@ -72,7 +72,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 );
             DataBind(cfg);
 
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_TextBox(textpHCal2Buf1
                             , new Opt(TextBoxData.CalPreset.CalBuffer1.SetUI_TextBox)
                             , new Opt(TextBoxData.CalPreset.CalBuffer1.SaveUI_TextBox)
@@ -82,7 +82,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 );
             DataBind(cfg);
 
-            cfg = new CfgData(
+            cfg = new CfgData0(
                 new UICtrl_TextBox(textpHCal2Buf2
                             , new Opt(TextBoxData.CalPreset.CalBuffer2.SetUI_TextBox)
                             , new Opt(TextBoxData.CalPreset.CalBuffer2.SaveUI_TextBox)

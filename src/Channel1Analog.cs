@@ -13,6 +13,7 @@ namespace M4002WG2TCTDll.M4002WG2
         public Channel1Analog()
             : base(SLAVEBOARD.SLAVE1, E_CHANNEL_ATTR.CHANATTR_ANALOG)
         {
+            chan1Analogfrm = this;
         }
 
         /// <summary>

@@ -390,7 +390,7 @@ namespace M4002WG2TCTDll.M4002WG2
           pid1A2Used = 0;
           // The channel 1 form that gets default measurement settings depends on whether the
           // channel is analog or ISM.
-          if (CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1).Key == E_CHANNEL_ATTR.ANALOG)
+          if (CUpdateBuffer.GetCurrentSensorType(SLAVEBOARD.SLAVE1).Key == E_CHANNEL_ATTR.CHANATTR_ANALOG)
           {
             ChannelForm.chan1Analogfrm.MeasurementSetDefault();
           }

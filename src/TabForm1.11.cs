@@ -306,8 +306,9 @@ namespace M4002WG2TCTDll.M4002WG2
             ComboBox comboBox = (ComboBox)sender;
             // SelectedIndex is zero-based, so month 1 is February and day 30 is the 31st. Day
             // indexes above 27 (the 29th and later) are rejected for February. Months in Month30
-            // reject the 31st. An invalid day falls back to index 0 and is saved.
-            if ((Month30.Contains(sMonth.SelectedIndex) && comboBox.SelectedIndex == 30) || (sMonth.SelectedIndex == 1 && comboBox.SelectedIndex > 27))
+            // (month numbers, SelectedIndex + 1) reject the 31st. An invalid day falls back to
+            // index 0 and is saved.
+            if ((Month30.Contains(sMonth.SelectedIndex + 1) && comboBox.SelectedIndex == 30) || (sMonth.SelectedIndex == 1 && comboBox.SelectedIndex > 27))
             {
                 comboBox.SelectedIndex = 0;
                 m_UI_DATA[comboBox].SaveUI();
@@ -323,7 +324,7 @@ namespace M4002WG2TCTDll.M4002WG2
         {
             ComboBox comboBox = (ComboBox)sender;
             // This applies the same day-of-month rule as sDay, using the wMonth selection.
-            if ((Month30.Contains(wMonth.SelectedIndex) && comboBox.SelectedIndex == 30) || (wMonth.SelectedIndex == 1 && comboBox.SelectedIndex > 27))
+            if ((Month30.Contains(wMonth.SelectedIndex + 1) && comboBox.SelectedIndex == 30) || (wMonth.SelectedIndex == 1 && comboBox.SelectedIndex > 27))
             {
                 comboBox.SelectedIndex = 0;
                 m_UI_DATA[comboBox].SaveUI();

@@ -1284,7 +1284,7 @@ namespace M4002WG2TCTDll.M4002WG2
         /// Static, so the model type is shared by every instance. It defaults to m_4002WG2 until it
         /// is changed.
         /// </summary>
-        public static MODELTYPE m_ModelType = MODELTYPE.m_4002WG2;
+        public static MODELTYPE m_ModelType = MODELTYPE.MODELTYPE_MIN;
 
         #region @@@@@@共用元素定義@@@@@@
 

@@ -25,6 +25,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Directory.CreateDirectory(Dir);
             foreach (var f in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", name)))
                 File.Copy(f, Path.Combine(Dir, Path.GetFileName(f)));
+            File.Copy(Path.Combine(BinDir(), "M400G2HartLang.xml"), Path.Combine(Dir, "M400G2HartLang.xml"));
             Environment.CurrentDirectory = Dir;
             StaticField(typeof(TabForm1), "m_Instance").SetValue(null, null);
             StaticField(typeof(CUpdateBuffer), "m_Instance").SetValue(null, null);
@@ -86,9 +87,14 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             return box.Text;
         }
 
+        static string BinDir()
+        {
+            return Path.GetDirectoryName(typeof(TestSupport).Assembly.Location);
+        }
+
         static string RepoRoot()
         {
-            var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            var d = new DirectoryInfo(BinDir());
             while (d != null && !Directory.Exists(Path.Combine(d.FullName, "stubs"))) d = d.Parent;
             return d.FullName;
         }

@@ -75,21 +75,21 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
         {
             try
             {
-                System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+                global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
                 cbb.Visible = data.Visible;
 				ChannelForm channelForm = (ChannelForm)cbb.FindForm();
 
                 CUpdateBuffer dataInst = CUpdateBuffer.GetInstance();
 
                 // The sensor-type byte sits in the main board image at page * pageSize +
-                // startAddr. After that, slave 2 adds 2 and an analog channel adds 1. For example,
-                // page 3 with page size 256 and start 10 gives 778 for a slave 2 analog channel:
+                // startAddr. After that, slave 2 adds 2 and an ISM channel adds 1. For example,
+                // page 3 with page size 256 and start 10 gives 781 for a slave 2 ISM channel:
                 // 768 + 10 + 2 + 1.
                 int channelUpdatepageSize = CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN);
                 int nvmemPage = (int)Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].Page;
                 int nvmemStartAddr = Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].StartAddr;
                 int addrOffset = channelForm.slave == SLAVEBOARD.SLAVE1? 0:2;
-                int addrOffset2 = channelForm.chanattr == E_CHANNEL_ATTR.CHANATTR_ISM ? 0 : 1;
+                int addrOffset2 = channelForm.chanattr == E_CHANNEL_ATTR.CHANATTR_ISM ? 1 : 0;
                 int sensorTypeAddr = nvmemPage * channelUpdatepageSize + nvmemStartAddr + addrOffset + addrOffset2;
                 byte SensorType = dataInst.EEPROMBuf[0][sensorTypeAddr];
                 KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> sensor =new KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE>(channelForm.chanattr, (E_SENSOR_TYPE)SensorType);
@@ -131,7 +131,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
                 // the catch swallows the exception.
                 for (int i = 0; i < Index2Value_All.Count; i++)
                 {
-                    if (Opts.CompareObj(Index2Value_All[i], defaltVal))
+                    if (Opts.CompareObj(Opts.ConvertT<int>(Index2Value_All[i]), defaltVal))
                     {
                         cbb.SelectedIndex = i;
                         return;
@@ -151,7 +151,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
             
             try
             {
-                System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+                global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             cbb.Visible = data.Visible;
             cbb.Enabled = data.Enable;
 
@@ -184,7 +184,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
             object val = CUpdateBuffer.GetNvmemValue(data.eeprom);
             for (int i = 0; i < Index2ValueArr.Count; i++)
             {
-                if (Opts.CompareObj(Index2ValueArr[i], val))
+                if (Opts.CompareObj(Opts.ConvertT<int>(Index2ValueArr[i]), val))
                 {
                     cbb.SelectedIndex = i;
                     return;
@@ -196,7 +196,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
         }
         public static void SaveUI_ComboBox( CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             if (!data.Enable || -1 == cbb.SelectedIndex) return;
             
             // Index2Value_All is valid here only because each mode list is a prefix of it, as
@@ -226,7 +226,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
 
         public static void SetUI_ComboBox(CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             cbb.Visible = data.Visible;
             cbb.Enabled = data.Enable;
             TabForm1.ComboBoxAddRange(cbb, items);
@@ -242,7 +242,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
         }
         public static void SaveUI_ComboBox(CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             ChannelForm channelForm = (ChannelForm)cbb.FindForm();
 
             if (!data.Enable || -1 == cbb.SelectedIndex) return;
@@ -276,7 +276,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
 
         public static void SetUI_ComboBox(CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             cbb.Visible = data.Visible;
             cbb.Enabled = data.Enable;
 
@@ -299,7 +299,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
         /// </summary>
         public static void SaveUI_ComboBox(CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             ChannelForm channelForm = (ChannelForm)cbb.FindForm();
 
             if (!data.Enable || -1 == cbb.SelectedIndex) return;
@@ -344,7 +344,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
 
         public static void SetUI_ComboBox(CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             cbb.Visible = data.Visible;
            // An offset value of 0 selects slave 1, and any other value selects slave 2. The combo
            // is enabled only for analog channels, so ISM channels skip filling entirely.
@@ -366,7 +366,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
         }
         public static void SaveUI_ComboBox(CfgData data)
         {
-            System.Windows.Forms.ComboBox cbb = (System.Windows.Forms.ComboBox)data.ui.ctrl;
+            global::System.Windows.Forms.ComboBox cbb = (global::System.Windows.Forms.ComboBox)data.ui.ctrl;
             if (!data.Enable || -1 == cbb.SelectedIndex) return;
             KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> sensor = CUpdateBuffer.GetCurrentSensorType(data.eeprom.offset.value == 0 ? SLAVEBOARD.SLAVE1 : SLAVEBOARD.SLAVE2);
             cbb.Enabled = sensor.Key == E_CHANNEL_ATTR.CHANATTR_ANALOG;

@@ -800,7 +800,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
         // these functions create array list of ComboBox data
         // There are several Preset Unit filters
         public static ArrayList pHORP(E_CHANNEL_ATTR ChanAttr) {
-            // This list is used for non-conductivity channels. It is the only list that can lose
+            // This list is used for ISM channels. It is the only list that can lose
             // UNIT_ORP, through the EL3 filter.
             ArrayList ary_other_Sensor = new ArrayList {
                 E_MEASUNITINDEX.UNIT_NONE,
@@ -839,9 +839,9 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
             int isEL3 = IsEL3Unit();
-            // CHANATTR_COND selects the shorter list. Every other attribute, ISM included, gets
+            // CHANATTR_ANALOG selects the shorter list. Every other attribute, ISM included, gets
             // the full list.
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_SIList_phORP, ary_SIList_phORP.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -929,7 +929,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
 
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_other_Sensor, ary_other_Sensor.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -985,7 +985,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
 
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_other_Sensor, ary_other_Sensor.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -1029,7 +1029,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
 
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_other_Sensor, ary_other_Sensor.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -1091,7 +1091,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
 
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_other_Sensor, ary_other_Sensor.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -1141,7 +1141,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
 
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_other_Sensor, ary_other_Sensor.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -1196,7 +1196,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
             int isGas = IsGasUnit();
             int isSingleChan = CheckSingleChan(TabForm1.m_ModelType);
 
-            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_COND) {
+            if (ChanAttr == E_CHANNEL_ATTR.CHANATTR_ANALOG) {
                 return Unit_Filter(ary_other_Sensor, ary_other_Sensor.Count, mode, isGas, isSingleChan, hart, 0,
                     0);
             }
@@ -1343,14 +1343,14 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
                 var model = Model.g_ModelNo[modelText];
 
                 // This is a flat byte offset into the main board's image: page times page size,
-                // plus the table start, plus 0 for SLAVE1 or 2 for any other slave, plus 0 for a
-                // conductivity channel or 1 otherwise. For example, page 3 with a page size of
-                // 256, start 10, a second slave and a non-conductivity channel gives 768 + 10 + 2
+                // plus the table start, plus 0 for SLAVE1 or 2 for any other slave, plus 0 for an
+                // analog channel or 1 otherwise. For example, page 3 with a page size of
+                // 256, start 10, a second slave and an ISM channel gives 768 + 10 + 2
                 // + 1 = 781. Each slave therefore owns two consecutive sensor-type bytes.
                 int chan_index = (int)Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)
                                + Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].StartAddr
                                + ((par.slave == SLAVEBOARD.SLAVE1) ? 0 : 2)
-                               + ((par.chanattr == E_CHANNEL_ATTR.CHANATTR_COND) ? 0 : 1);
+                               + ((par.chanattr == E_CHANNEL_ATTR.CHANATTR_ANALOG) ? 0 : 1);
                 // Buffer 0 is read here, and the address math above assumes buffer 0 holds the
                 // main board.
                 byte ChanType = CUpdateBuffer.GetInstance().EEPROMBuf[0][chan_index];
@@ -1410,7 +1410,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
                 int chan_index = (int)Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)
                                + Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].StartAddr
                                + ((par.slave == SLAVEBOARD.SLAVE1) ? 0 : 2)
-                               + ((par.chanattr == E_CHANNEL_ATTR.CHANATTR_COND) ? 0 : 1);
+                               + ((par.chanattr == E_CHANNEL_ATTR.CHANATTR_ANALOG) ? 0 : 1);
                 // The offset calculation must match the one in SetDefault_ComboBox and
                 // SaveUI_ComboBox, or the three would read different sensor bytes.
                 byte ChanType = CUpdateBuffer.GetInstance().EEPROMBuf[0][chan_index];
@@ -1460,7 +1460,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
                 int chan_index = (int)Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)
                                + Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].StartAddr
                                + ((par.slave == SLAVEBOARD.SLAVE1) ? 0 : 2)
-                               + ((par.chanattr == E_CHANNEL_ATTR.CHANATTR_COND) ? 0 : 1);
+                               + ((par.chanattr == E_CHANNEL_ATTR.CHANATTR_ANALOG) ? 0 : 1);
                 // The sensor byte chooses which unit dictionary the display text is looked up in.
                 // The same text can map to different indices in different families.
                 byte ChanType = CUpdateBuffer.GetInstance().EEPROMBuf[0][chan_index];

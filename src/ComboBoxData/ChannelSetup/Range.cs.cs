@@ -534,13 +534,13 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
                 CUpdateBuffer buffer = CUpdateBuffer.GetInstance();
                 // Byte address of this channel's sensor-type entry in the main-board image: page
                 // times page size plus start address, then +2 for any slave other than SLAVE1 and
-                // +1 for any channel attribute other than measurement. The entry is four bytes,
-                // one per slave and attribute pair. For example, a second-slave non-measurement
+                // +1 for any channel attribute other than analog. The entry is four bytes,
+                // one per slave and attribute pair. For example, a second-slave ISM
                 // channel reads the fourth byte (+3).
                 Offset = (Int32)Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN)
                                              + Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR].StartAddr//起始偏移
                                              + ((SLAVEBOARD.SLAVE1 == chform.slave) ? 0 : 2)
-                                             + ((E_CHANNEL_ATTR.CHANNEL_ATTR_MEAS == chform.chanattr) ? 0 : 1);
+                                             + ((E_CHANNEL_ATTR.CHANATTR_ANALOG == chform.chanattr) ? 0 : 1);
                 // This reads the first buffer directly rather than the one for
                 // data.eeprom.boardIdx, so the sensor type always comes from the main board's
                 // image. The value is cast straight to E_SENSOR_TYPE, and a type missing from the
@@ -573,7 +573,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
                 // meaid % 4 picks one of the four entries in the sensor's default list. With meaid
                 // 6, for instance, the third entry (index 2) is used. The lists must keep exactly
                 // four entries, or the lookup throws.
-                int ItemsVal = GetDefaultRangVal(key.Value, m.meaid % 4);
+                int ItemsVal = GetDefaultRangVal(key.Value, (int)m.meaid % 4);
                 // The default is applied only when it appears in the list offered for the current
                 // unit and HART state. If it is absent, nothing is selected and nothing is saved.
                 for (int i = 0; i < items.Length; i++)

@@ -101,7 +101,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
 			S_NVMEM_DATA_RES res = model.NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_CHANNEL_ATTRIBUTE];
 			// Byte address = page * main-board page size + start address + board byte. For
 			// example, page 2, page size 256, start 10, second board: 2*256+10+1 = 523.
-			E_CHANNEL_ATTR r = (E_CHANNEL_ATTR)up.EEPROMBuf[0][res.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN) + res.StartAddr + (SLAVEBOARD.SLAVE1 == boardIdx ? 0 : 1)];		
+			E_CHANNEL_ATTR r = (E_CHANNEL_ATTR)up.EEPROMBuf[0][(int)res.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN) + res.StartAddr + (SLAVEBOARD.SLAVE1 == boardIdx ? 0 : 1)];		
 			return r;
 		}
 

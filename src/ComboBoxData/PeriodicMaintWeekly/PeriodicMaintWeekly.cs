@@ -95,7 +95,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.PeriodicMaintWeekly
             object val = CUpdateBuffer.GetNvmemValue(data.eeprom, progNum);
             for(int i = 0; i < Index2Value.Count; i ++)
             {
-                if (Opts.CompareObj(Index2Value[i], val))
+                if (Opts.CompareObj(Opts.ConvertT<byte>(Index2Value[i]), val))
                 {
                     cbb.SelectedIndex = i;
                 }

@@ -1,0 +1,219 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace M4002WG2TCTDll.M4002WG2.Tests
+{
+    /// <summary>
+    /// Issue 5: each tab's controls are bound to their fields (src/TabForm1.15.cs). A value placed
+    /// in the image shows in the control after its refresh (SetUI); a value set in the control is
+    /// in the image after its save (SaveUI).
+    /// </summary>
+    public class BindingTests
+    {
+        static CfgData Cfg(TabForm1 f, Control c) { return f.m_UI_DATA[c]; }
+
+        static object Stored(TabForm1 f, Control c) { return CUpdateBuffer.GetNvmemValue(Cfg(f, c).eeprom); }
+
+        static void Place(TabForm1 f, Control c, object v)
+        {
+            CUpdateBuffer.SetNvmemValue(Cfg(f, c).eeprom, v);
+            Cfg(f, c).SetUI();
+        }
+
+        /// <summary>Text round trip: image -> box -> image.</summary>
+        static void TextRoundTrip(TabForm1 f, TextBox box, object placed, string shown, string typed, object saved)
+        {
+            Place(f, box, placed);
+            Assert.Equal(shown, box.Text);
+            box.Text = typed;
+            Cfg(f, box).SaveUI();
+            Assert.Equal(Convert.ToString(saved), Convert.ToString(Stored(f, box)));
+        }
+
+        /// <summary>Combo round trip: stored code -> index -> stored code.</summary>
+        static void ComboRoundTrip(TabForm1 f, ComboBox box, byte placed, int shownIndex, int chosenIndex, byte saved)
+        {
+            Cfg(f, box).Enable = true;
+            Place(f, box, placed);
+            Assert.Equal(shownIndex, box.SelectedIndex);
+            box.SelectedIndex = chosenIndex;
+            Cfg(f, box).SaveUI();
+            Assert.Equal(saved, Convert.ToByte(Stored(f, box)));
+        }
+
+        [Fact]
+        public void AlarmClean_HoldTime()
+        {
+            var f = TestSupport.Open("M400");
+            TextRoundTrip(f, f.cleanholdtime, (ushort)120, "120", "200", 200);
+        }
+
+        [Fact]
+        public void AnalogOutput_SignalAndMeasurementShareOneByte()
+        {
+            var f = TestSupport.Open("M400");
+            // 8 * (channel - 1) + measurement: 2 is CH1, M3.
+            // Placed again before the measurement refresh: the signal handler may reset it.
+            Place(f, f.a1sig, (byte)2);
+            Place(f, f.a1Measure, (byte)2);
+            Assert.Equal(1, f.a1sig.SelectedIndex);
+            Assert.Equal(3, f.a1Measure.SelectedIndex);
+            f.a1Measure.SelectedIndex = 2;
+            Cfg(f, f.a1Measure).SaveUI();
+            Assert.Equal((byte)1, Convert.ToByte(Stored(f, f.a1Measure)));
+            // Output 2 is the next element: output 1 is untouched by it.
+            CUpdateBuffer.SetNvmemValue(Cfg(f, f.a2sig).eeprom, (byte)E_MEAID.M_NONE);
+            Assert.Equal((byte)1, Convert.ToByte(Stored(f, f.a1sig)));
+            TextRoundTrip(f, f.a1fixedvalue, 12f, "12", "21", 21f);
+        }
+
+        [Fact]
+        public void ChannelSetup_TemperatureValue()
+        {
+            var f = TestSupport.Open("M400");
+            Cfg(f, f.ch1TValue).Enable = true;
+            Place(f, f.ch1TValue, 25.5f);
+            Assert.Equal(25.5f, float.Parse(f.ch1TValue.Text));
+            f.ch1TValue.Text = "30";
+            Cfg(f, f.ch1TValue).SaveUI();
+            Assert.Equal(30f, Convert.ToSingle(Stored(f, f.ch1TValue)));
+        }
+
+        [Fact]
+        public void DigitalInputs_State()
+        {
+            var f = TestSupport.Open("M400");
+            ComboRoundTrip(f, f.DI1State, 1, 1, 0, 0);
+        }
+
+        [Fact]
+        public void Display_InstrumentTag()
+        {
+            var f = TestSupport.Open("M400");
+            TextRoundTrip(f, f.instrumentTag, "TAG-A", "TAG-A", "TAG-B", "TAG-B");
+        }
+
+        [Fact]
+        public void SetpointRelay_TypeAndMeasurement()
+        {
+            var f = TestSupport.Open("M400");
+            ComboRoundTrip(f, f.sp1tp, 3, 3, 2, 2);
+            // 1 is CH1, M2; placed again before the measurement refresh.
+            Place(f, f.sp1sig, (byte)1);
+            Place(f, f.sp1Meas, (byte)1);
+            Assert.Equal(1, f.sp1sig.SelectedIndex);
+            Assert.Equal(2, f.sp1Meas.SelectedIndex);
+        }
+
+        [Fact]
+        public void System_Language()
+        {
+            var f = TestSupport.Open("M400");
+            ComboRoundTrip(f, f.language, 2, 2, 3, 3);
+        }
+
+        [Fact]
+        public void UserManagement_UserId()
+        {
+            var f = TestSupport.Open("M400");
+            TextRoundTrip(f, f.user2ID, "OPER2", "OPER2", "OPER3", "OPER3");
+        }
+
+        [Fact]
+        public void UserManagement_AccessBoxSetsAndClearsItsOwnBitOnly()
+        {
+            var f = TestSupport.Open("M400");
+            var box = f.U2AccessConfig;
+            const uint config = 4;
+            CUpdateBuffer.SetNvmemValue(Cfg(f, box).eeprom, (uint)0x81);
+            uint user1 = Convert.ToUInt32(Stored(f, f.U1AccessConfig));
+            Cfg(f, box).Enable = true;
+
+            box.Checked = true;
+            Cfg(f, box).SaveUI();
+            Assert.Equal(0x81u | config, Convert.ToUInt32(Stored(f, box)));
+            box.Checked = false;
+            Cfg(f, box).SaveUI();
+            Assert.Equal(0x81u, Convert.ToUInt32(Stored(f, box)));
+            Assert.Equal(user1, Convert.ToUInt32(Stored(f, f.U1AccessConfig)));
+
+            Cfg(f, box).SetUI();
+            Assert.False(box.Checked);
+        }
+
+        [Fact]
+        public void UserManagement_FavouriteLandsInItsUsersSlot()
+        {
+            var f = TestSupport.Open("M400");
+            var own = Cfg(f, f.user2FavPID).eeprom;
+            var other = Cfg(f, f.user1FavPID).eeprom;
+            for (int i = 0; i < 4; i++)
+            {
+                CUpdateBuffer.SetNvmemValue(own, i, (byte)0);
+                CUpdateBuffer.SetNvmemValue(other, i, (byte)0);
+            }
+            CUpdateBuffer.SetNvmemValue(own, 0, (byte)1);   // measurement already a favourite
+            Cfg(f, f.user2FavPID).Enable = true;
+
+            f.user2FavPID.Checked = true;
+            Cfg(f, f.user2FavPID).SaveUI();
+            Assert.Equal((byte)1, Convert.ToByte(CUpdateBuffer.GetNvmemValue(own, 0)));
+            Assert.Equal((byte)11, Convert.ToByte(CUpdateBuffer.GetNvmemValue(own, 1)));
+            for (int i = 0; i < 4; i++)
+                Assert.Equal((byte)0, Convert.ToByte(CUpdateBuffer.GetNvmemValue(other, i)));
+
+            f.user2FavPID.Checked = false;
+            Cfg(f, f.user2FavPID).SaveUI();
+            Assert.Equal((byte)0, Convert.ToByte(CUpdateBuffer.GetNvmemValue(own, 1)));
+            Cfg(f, f.user2FavPID).SetUI();
+            Assert.False(f.user2FavPID.Checked);
+        }
+
+        [Fact]
+        public void CalEdit_Cond2eSlope()
+        {
+            var f = TestSupport.Open("M400");
+            // Channel 1 analog with a 2-electrode conductivity sensor enables the box.
+            CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, E_NVMEM_M_FS_ID.ID_FS_CHANNEL_ATTRIBUTE, 0, (byte)E_CHANNEL_ATTR.CHANATTR_ANALOG);
+            CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR, 0, (byte)E_SENSOR_TYPE.SENSOR_TYPE_COND2_1W);
+            Place(f, f.Analog1Cond2eSlope, 1.5f);
+            Assert.Equal(1.5f, float.Parse(f.Analog1Cond2eSlope.Text));
+            f.Analog1Cond2eSlope.Text = "2";
+            Cfg(f, f.Analog1Cond2eSlope).SaveUI();
+            Assert.Equal(2f, Convert.ToSingle(Stored(f, f.Analog1Cond2eSlope)));
+        }
+
+        [Fact]
+        public void CustomKey_StoredValueIsItemIndex()
+        {
+            var f = TestSupport.Open("M400");
+            // The form gives this combo no items; two stand-ins show the index binding.
+            if (f.customtype.Items.Count < 2)
+                f.customtype.Items.AddRange(new object[] { "a", "b" });
+            ComboRoundTrip(f, f.customtype, 1, 1, 0, 0);
+        }
+
+        [Fact]
+        public void HARTmode_OffOn()
+        {
+            var f = TestSupport.Open("M400");
+            ComboRoundTrip(f, f.HartMode, 1, 1, 0, 0);
+        }
+
+        [Fact]
+        public void ECTransimitter_ECControl()
+        {
+            var f = TestSupport.Open("M400");
+            ComboRoundTrip(f, f.cbxECControl, 1, 1, 0, 0);
+        }
+
+        [Fact]
+        public void ECController_Installation()
+        {
+            var f = TestSupport.Open("EC500");
+            TextRoundTrip(f, f.textImmersionParking, (ushort)50, "50", "60", 60);
+            ComboRoundTrip(f, f.cbxDCSControl, 1, 1, 0, 0);
+        }
+    }
+}
