@@ -117,7 +117,7 @@ namespace M4002WG2TCTDll.M4002WG2
         public static object GetNvmemValue(NVMem nv, int index)
         {
             byte[] buf = GetInstance().EEPROMBuf[(int)nv.boardIdx];
-            int addr = Address(nv.boardIdx, nv.res, nv.offset.value + index);
+            int addr = Address(nv, index);
             if (nv.isString)
                 return ReadString(buf, addr, nv.res.Length);
             switch (nv.res.DataType)
@@ -166,7 +166,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         public static void SetNvmemValue(NVMem nv, int index, object value)
         {
-            SetValue(nv.boardIdx, nv.res, nv.offset.value + index, nv.isString, value);
+            SetValue(nv.boardIdx, nv.res, Address(nv, index), nv.isString, value);
         }
 
         /// <summary>
@@ -174,7 +174,8 @@ namespace M4002WG2TCTDll.M4002WG2
         /// </summary>
         public static void SetNvmemValue(BOARDINDEX boardIdx, object dataId, int index, object value)
         {
-            SetValue(boardIdx, Model.GetInstance().GetNvmemDataRes(dataId), index, false, value);
+            S_NVMEM_DATA_RES res = Model.GetInstance().GetNvmemDataRes(dataId);
+            SetValue(boardIdx, res, Address(boardIdx, res, index), false, value);
         }
 
         private static int Address(BOARDINDEX boardIdx, S_NVMEM_DATA_RES res, int index)
@@ -182,10 +183,20 @@ namespace M4002WG2TCTDll.M4002WG2
             return (int)res.Page * GetNvmemPageSize(boardIdx) + res.StartAddr + index * res.Length;
         }
 
-        private static void SetValue(BOARDINDEX boardIdx, S_NVMEM_DATA_RES res, int index, bool isString, object value)
+        /// <summary>
+        /// A user record offset (NVMemOffset_Access) counts bytes of the 22-byte user record;
+        /// every other offset counts elements of the field.
+        /// </summary>
+        private static int Address(NVMem nv, int index)
+        {
+            if (nv.offset is NVMemOffset_Access)
+                return Address(nv.boardIdx, nv.res, index) + nv.offset.value;
+            return Address(nv.boardIdx, nv.res, nv.offset.value + index);
+        }
+
+        private static void SetValue(BOARDINDEX boardIdx, S_NVMEM_DATA_RES res, int addr, bool isString, object value)
         {
             byte[] buf = GetInstance().EEPROMBuf[(int)boardIdx];
-            int addr = Address(boardIdx, res, index);
             if (isString)
             {
                 WriteString(buf, addr, res.Length, Convert.ToString(value));

@@ -372,13 +372,11 @@ namespace M4002WG2TCTDll.M4002WG2
         {
           TabForm1.ChanHartchange = 1;
           S_NVMEM_DATA_RES nvmResMain4mAValue = Model.GetInstance().NVMem_Main_FS_Table[E_NVMEM_M_FS_ID.ID_FS_AOUT_FIXED_VALUE];
-          // A fixed value of 4 is written to all four analog output slots, 0 to 3, of the main
-          // board.
+          // A fixed value of 4 is written to both analog output slots (MAX_CONF_AOUT), 0 and 1,
+          // of the main board.
           Single nvmDataMain4mAValue = 4;
           CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, nvmResMain4mAValue.DataID, 0, nvmDataMain4mAValue);
           CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, nvmResMain4mAValue.DataID, 1, nvmDataMain4mAValue);
-          CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, nvmResMain4mAValue.DataID, 2, nvmDataMain4mAValue);
-          CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, nvmResMain4mAValue.DataID, 3, nvmDataMain4mAValue);
 
           // PID output use is cleared in slots 0 and 1, and the local pid1A1Used and pid1A2Used
           // flags are cleared with them so the form matches the stored data.

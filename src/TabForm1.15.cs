@@ -421,6 +421,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.DataBind(cfgData);
             cfgData = new CfgData3(new UICtrl_ComboBox(cbxIntracSealing, new Opt(SetUI_ComboBoxIndex), new Opt(SaveUI_ComboBoxIndex)), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_SEALING_WATER, 0));
             this.DataBind(cfgData);
+            cfgData = new CfgData3(new UICtrl_ComboBox(cbxSensorType, new Opt(SetUI_ComboBoxIndex), new Opt(SaveUI_ComboBoxIndex)), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_SENSOR_FLAG, 0));
+            this.DataBind(cfgData);
             cfgData = new CfgData3(new UICtrl_TextBox(textIntracMaxWear), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_MAX_WEARCOUNTER, 0));
             this.DataBind(cfgData);
             // The housing "Interval" box: the only time field of the installation block.

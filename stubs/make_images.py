@@ -49,6 +49,11 @@ COND_LINEAR_25_COEF = (10, 40, 4)
 COND_1W_CIP_DURATION_TIME = (10, 110, 2)
 COND_1W_SIP_DURATION_TIME = (10, 112, 2)
 CLEAN_HOLD_TIME = (11, 23, 2)
+SUMMERMONTH = (11, 53, 1)           # daylight saving: month and day numbers, hour
+SUMMERDAY = (11, 54, 1)
+WINTERMONTH = (11, 55, 1)
+WINTERDAY = (11, 56, 1)
+TIMESHIFT = (11, 57, 1)
 TAG = (11, 25, 13)
 O2_CIP_DURATION_TIME = (13, 134, 2)
 O2_SIP_DURATION_TIME = (13, 136, 2)
@@ -182,6 +187,8 @@ def m400():
     put_f32(img, COND_LINEAR_20_COEF, 2.0)
     put_f32(img, COND_LINEAR_25_COEF, 2.0)
     put_u16(img, CLEAN_HOLD_TIME, 20)
+    for f, value in ((SUMMERMONTH, 3), (SUMMERDAY, 29), (WINTERMONTH, 10), (WINTERDAY, 25), (TIMESHIFT, 2)):
+        put_u8(img, f, value)
     put_str(img, TAG, "M400")
     for i in range(2):
         put_f32(img, AOUT_FIXED_VALUE, 4.0, i)
@@ -228,7 +235,7 @@ def ec500():
     put_str(img, CB_PUMP3_MEDIUM, "Buffer2")
     put_str(img, CB_AUX_MEDIA_MEDIUM, "Water")
     put_program(img, PROGRAM_SERVICE, [(STEP_SERVICE, 0, 0), (STEP_END, 0, 0)])
-    put_program(img, PROGRAM_CLEAN, [(STEP_SERVICE, 0, 0), (STEP_CLEANER, 30, 1),
+    put_program(img, PROGRAM_CLEAN, [(STEP_SERVICE, 0, 0), (STEP_CLEANER, 1, 30),
                                      (STEP_RINSE_WATER, 20, 0), (STEP_MEAS, 0, 0), (STEP_END, 0, 0)])
     put_program(img, PROGRAM_MEAS_SHORT, [(STEP_MEAS, 0, 0), (STEP_MEAS_DURATION, 60, 0),
                                           (STEP_END, 0, 0)])
