@@ -477,25 +477,28 @@ namespace M4002WG2TCTDll.M4002WG2
             m_UI_DATA[(ComboBox)sender].SaveUI();
         }
 
-        private void sp1r_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>
+        /// A setpoint's relay combo: a relay that another function holds is refused and the combo
+        /// goes back to the relay used before; no relay frees the one held.
+        /// </summary>
+        private void SetpointRelayChanged(ComboBox cb, string relayID, ref int usedRelay)
         {
-            ComboBox cb = (ComboBox)sender;
             CfgData data = m_UI_DATA[cb];
 
             //SaveUI will fire this event, just return here
             if (data.IsToClear)
                 return;
 
-            if (sp1r.SelectedIndex > 0)
+            if (cb.SelectedIndex > 0)
             {
-                if (CheckRelayConflict(sp1r.SelectedIndex, "sp1Relay") == 0)
+                if (CheckRelayConflict(cb.SelectedIndex, relayID) == 0)
                 {
-                    sp1UsedRelay = sp1r.SelectedIndex;
+                    usedRelay = cb.SelectedIndex;
                 }
                 else
                 {
                     // Restoring the old index re-enters this handler, which stores the old relay.
-                    sp1r.SelectedIndex = sp1UsedRelay; //set combo back to old used relay
+                    cb.SelectedIndex = usedRelay; //set combo back to old used relay
                     return;
                 }
             }
@@ -505,6 +508,11 @@ namespace M4002WG2TCTDll.M4002WG2
             }
 
             data.SaveUI();
+        }
+
+        private void sp1r_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetpointRelayChanged((ComboBox)sender, "sp1Relay", ref sp1UsedRelay);
         }
 
         private void sp2sig_SelectedIndexChanged(object sender, EventArgs e)
@@ -547,32 +555,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp2r_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            if (sp2r.SelectedIndex > 0)
-            {
-                if (CheckRelayConflict(sp2r.SelectedIndex, "sp2Relay") == 0)
-                {
-                    sp2UsedRelay = sp2r.SelectedIndex;
-                }
-                else
-                {
-                    // Restoring the old index re-enters this handler, which stores the old relay.
-                    sp2r.SelectedIndex = sp2UsedRelay; //set combo back to old used relay
-                    return;
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-            }
-
-            data.SaveUI();
+            SetpointRelayChanged((ComboBox)sender, "sp2Relay", ref sp2UsedRelay);
         }
 
         private void sp3sig_SelectedIndexChanged(object sender, EventArgs e)
@@ -615,32 +598,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp3r_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            if (sp3r.SelectedIndex > 0)
-            {
-                if (CheckRelayConflict(sp3r.SelectedIndex, "sp3Relay") == 0)
-                {
-                    sp3UsedRelay = sp3r.SelectedIndex;
-                }
-                else
-                {
-                    // Restoring the old index re-enters this handler, which stores the old relay.
-                    sp3r.SelectedIndex = sp3UsedRelay; //set combo back to old used relay
-                    return;
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-            }
-
-            data.SaveUI();
+            SetpointRelayChanged((ComboBox)sender, "sp3Relay", ref sp3UsedRelay);
         }
 
         private void sp4sig_SelectedIndexChanged(object sender, EventArgs e)
@@ -683,32 +641,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp4r_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            if (sp4r.SelectedIndex > 0)
-            {
-                if (CheckRelayConflict(sp4r.SelectedIndex, "sp4Relay") == 0)
-                {
-                    sp4UsedRelay = sp4r.SelectedIndex;
-                }
-                else
-                {
-                    // Restoring the old index re-enters this handler, which stores the old relay.
-                    sp4r.SelectedIndex = sp4UsedRelay; //set combo back to old used relay
-                    return;
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-            }
-
-            data.SaveUI();
+            SetpointRelayChanged((ComboBox)sender, "sp4Relay", ref sp4UsedRelay);
         }
 
         private void sp5sig_SelectedIndexChanged(object sender, EventArgs e)
@@ -751,32 +684,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp5r_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            if (sp5r.SelectedIndex > 0)
-            {
-                if (CheckRelayConflict(sp5r.SelectedIndex, "sp5Relay") == 0)
-                {
-                    sp5UsedRelay = sp5r.SelectedIndex;
-                }
-                else
-                {
-                    // Restoring the old index re-enters this handler, which stores the old relay.
-                    sp5r.SelectedIndex = sp5UsedRelay; //set combo back to old used relay
-                    return;
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-            }
-
-            data.SaveUI();
+            SetpointRelayChanged((ComboBox)sender, "sp5Relay", ref sp5UsedRelay);
         }
 
         private void sp6sig_SelectedIndexChanged(object sender, EventArgs e)
@@ -819,32 +727,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp6r_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            if (sp6r.SelectedIndex > 0)
-            {
-                if (CheckRelayConflict(sp6r.SelectedIndex, "sp6Relay") == 0)
-                {
-                    sp6UsedRelay = sp6r.SelectedIndex;
-                }
-                else
-                {
-                    // Restoring the old index re-enters this handler, which stores the old relay.
-                    sp6r.SelectedIndex = sp6UsedRelay; //set combo back to old used relay
-                    return;
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-            }
-
-            data.SaveUI();
+            SetpointRelayChanged((ComboBox)sender, "sp6Relay", ref sp6UsedRelay);
         }
 
         #endregion Setpoint
@@ -1005,28 +888,29 @@ namespace M4002WG2TCTDll.M4002WG2
 
         #region PID relays
 
-        private void pid1RPLR1_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>
+        /// A PID relay combo. Its items are relay numbers ("", "1", "3", ...), so the relay is the
+        /// item text, not the index.
+        /// </summary>
+        private void PidRelayChanged(ComboBox cb, string relayID, ref int usedRelay)
         {
-            ComboBox cb = (ComboBox)sender;
             CfgData data = m_UI_DATA[cb];
 
             //SaveUI will fire this event, just return here
             if (data.IsToClear)
                 return;
 
-            // The items are relay numbers ("", "1", "3", ...), so the relay is the item text,
-            // not the index.
             int relay = cb.SelectedIndex > 0 ? Convert.ToInt32(cb.SelectedItem) : 0;
             if (relay > 0)
             {
-                if (CheckRelayConflict(relay, "PID1PLRelay1") == 0)
+                if (CheckRelayConflict(relay, relayID) == 0)
                 {
-                    pid1UsedPLRelay1 = relay;
+                    usedRelay = relay;
                     data.SaveUI();
                 }
                 else
                 {
-                    cb.SelectedIndex = pid1UsedPLRelay1 == 0 ? 0 : cb.Items.IndexOf(pid1UsedPLRelay1.ToString()); //set combo back to old used relay
+                    cb.SelectedIndex = usedRelay == 0 ? 0 : cb.Items.IndexOf(usedRelay.ToString()); //set combo back to old used relay
                 }
             }
             else
@@ -1034,99 +918,26 @@ namespace M4002WG2TCTDll.M4002WG2
                 RemoveRelay(data);
                 data.SaveUI();
             }
+        }
+
+        private void pid1RPLR1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PidRelayChanged((ComboBox)sender, "PID1PLRelay1", ref pid1UsedPLRelay1);
         }
 
         private void pid1RPLR2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            // The items are relay numbers ("", "1", "3", ...), so the relay is the item text,
-            // not the index.
-            int relay = cb.SelectedIndex > 0 ? Convert.ToInt32(cb.SelectedItem) : 0;
-            if (relay > 0)
-            {
-                if (CheckRelayConflict(relay, "PID1PLRelay2") == 0)
-                {
-                    pid1UsedPLRelay2 = relay;
-                    data.SaveUI();
-                }
-                else
-                {
-                    cb.SelectedIndex = pid1UsedPLRelay2 == 0 ? 0 : cb.Items.IndexOf(pid1UsedPLRelay2.ToString()); //set combo back to old used relay
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-                data.SaveUI();
-            }
+            PidRelayChanged((ComboBox)sender, "PID1PLRelay2", ref pid1UsedPLRelay2);
         }
 
         private void pid1RPFR1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            // The items are relay numbers ("", "1", "3", ...), so the relay is the item text,
-            // not the index.
-            int relay = cb.SelectedIndex > 0 ? Convert.ToInt32(cb.SelectedItem) : 0;
-            if (relay > 0)
-            {
-                if (CheckRelayConflict(relay, "PID1PFRelay1") == 0)
-                {
-                    pid1UsedPFRealy1 = relay;
-                    data.SaveUI();
-                }
-                else
-                {
-                    cb.SelectedIndex = pid1UsedPFRealy1 == 0 ? 0 : cb.Items.IndexOf(pid1UsedPFRealy1.ToString()); //set combo back to old used relay
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-                data.SaveUI();
-            }
+            PidRelayChanged((ComboBox)sender, "PID1PFRelay1", ref pid1UsedPFRealy1);
         }
 
         private void pid1RPFR2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-
-            //SaveUI will fire this event, just return here
-            if (data.IsToClear)
-                return;
-
-            // The items are relay numbers ("", "1", "3", ...), so the relay is the item text,
-            // not the index.
-            int relay = cb.SelectedIndex > 0 ? Convert.ToInt32(cb.SelectedItem) : 0;
-            if (relay > 0)
-            {
-                if (CheckRelayConflict(relay, "PID1PFRelay2") == 0)
-                {
-                    pid1UsedPFRealy2 = relay;
-                    data.SaveUI();
-                }
-                else
-                {
-                    cb.SelectedIndex = pid1UsedPFRealy2 == 0 ? 0 : cb.Items.IndexOf(pid1UsedPFRealy2.ToString()); //set combo back to old used relay
-                }
-            }
-            else
-            {
-                RemoveRelay(data);
-                data.SaveUI();
-            }
+            PidRelayChanged((ComboBox)sender, "PID1PFRelay2", ref pid1UsedPFRealy2);
         }
 
         #endregion PID relays
