@@ -34,7 +34,7 @@ SLAVEBOARD1_SN = (0, 0x82, 17)
 SLAVEBOARD1_PN = (0, 0x93, 11)
 CHAN_DESC = (5, 0, 7)
 CHAN_SENSOR = (5, 8, 1)             # [0] analog type, [1] ISM type (channel 1)
-MEAS_UNIT = (5, 19, 1)              # [0..3] units of measurements M_01..M_04 of channel 1
+MEAS_UNIT = (5, 19, 1)              # [0..7] units of measurements M_01..M_08 of channel 1
 CHANNEL_ATTRIBUTE = (5, 51, 1)      # [0] channel 1: 0 analog, 1 ISM
 PH_IP = (6, 4, 4)
 PH_STC_TEMP = (6, 20, 4)
@@ -174,7 +174,8 @@ def m400():
     put_u8(img, CHAN_SENSOR, 0, 0)                # analog type: pH
     put_u8(img, CHAN_SENSOR, 0, 1)                # ISM type: pH
     for i, unit in enumerate([UNIT_PH, UNIT_oC, UNIT_Volts, UNIT_DLI]):
-        put_u8(img, MEAS_UNIT, unit, i)
+        put_u8(img, MEAS_UNIT, unit, i)             # analog page: M_01..M_04
+        put_u8(img, MEAS_UNIT, unit, 4 + i)         # ISM page: M_05..M_08
     put_f32(img, PH_IP, 7.0)
     put_f32(img, PH_STC_TEMP, 25.0)
     put_u8(img, O2OPT_SAMPLERATE, 1)
@@ -199,11 +200,12 @@ def m400():
     for i in range(6):
         put_f32(img, SP_HIGH_VALUE, 10.0, i)
         put_f32(img, SP_LOW_VALUE, 4.0, i)
-    put_f32(img, EC_PH_CAL1PT_BUF1, 7.0)
-    put_f32(img, EC_PH_CAL2PT_BUF1, 4.0)
-    put_f32(img, EC_PH_CAL2PT_BUF2, 7.0)
-    put_u8(img, EC_O2_CAL1PT_STABILITY, 1)
-    put_f32(img, EC_O2_CAL1PT_BUF1, 100.0)
+    for i in range(2):                              # [0] analog, [1] ISM
+        put_f32(img, EC_PH_CAL1PT_BUF1, 7.0, i)
+        put_f32(img, EC_PH_CAL2PT_BUF1, 4.0, i)
+        put_f32(img, EC_PH_CAL2PT_BUF2, 7.0, i)
+        put_u8(img, EC_O2_CAL1PT_STABILITY, 1, i)
+        put_f32(img, EC_O2_CAL1PT_BUF1, 100.0, i)
     put_f32(img, EC_FIXED_INTERVAL_PROG_INTERVAL, 24.0)
     for i in range(21):
         put_f32(img, EC_WEEK_PROG_INTERVAL, 1.0, i)
