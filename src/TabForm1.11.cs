@@ -28,7 +28,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 // the default range of 0 to 100.
                 if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
                 {
-                    // With a high setpoint, hysteresis cannot exceed the distance from the
+                    // With a low setpoint (sp3v), hysteresis cannot exceed the distance from the
                     // setpoint to the unit maximum. Example: a unit maximum of 130 and a setpoint
                     // of 100 give an upper bound of 30.
                     if (sp3v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp3v.Text);

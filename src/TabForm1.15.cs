@@ -156,8 +156,9 @@ namespace M4002WG2TCTDll.M4002WG2
             ComboBox[] type = { sp1tp, sp2tp, sp3tp, sp4tp, sp5tp, sp6tp };
             ComboBox[] relay = { sp1r, sp2r, sp3r, sp4r, sp5r, sp6r };
             ComboBox[] error = { sp1error, sp2error, sp3error, sp4error, sp5error, sp6error };
-            TextBox[] high = { sp1v, sp2v, sp3v, sp4v, sp5v, sp6v };
-            TextBox[] low = { sp1v2, sp2v2, sp3v2, sp4v2, sp5v2, sp6v2 };
+            // The designer heads the first value column "Low" and the second "High".
+            TextBox[] low = { sp1v, sp2v, sp3v, sp4v, sp5v, sp6v };
+            TextBox[] high = { sp1v2, sp2v2, sp3v2, sp4v2, sp5v2, sp6v2 };
             TextBox[] outsideHigh = { sp1BOutsideHIgh, sp2BOutsideHIgh, sp3BOutsideHIgh, sp4BOutsideHIgh, sp5BOutsideHIgh, sp6BOutsideHIgh };
             TextBox[] outsideLow = { sp1BOutsideLow, sp2BOutsideLow, sp3BOutsideLow, sp4BOutsideLow, sp5BOutsideLow, sp6BOutsideLow };
             TextBox[] usp = { sp1USP, sp2USP, sp3USP, sp4USP, sp5USP, sp6USP };

@@ -305,7 +305,7 @@ namespace M4002WG2TCTDll.M4002WG2
         /// hysteresis and out-of-range are used by every type but Off. A disabled type combo
         /// disables them all.
         /// </summary>
-        private void SetpointTypeEnable(ComboBox tp, TextBox high, TextBox low, TextBox boLow, TextBox boHigh, TextBox usp, ComboBox relay, TextBox hyst, ComboBox error)
+        private void SetpointTypeEnable(ComboBox tp, TextBox low, TextBox high, TextBox boLow, TextBox boHigh, TextBox usp, ComboBox relay, TextBox hyst, ComboBox error)
         {
             int type = m_UI_DATA[tp].Enable ? tp.SelectedIndex : (int)E_SPTYPE.SPTYPE_OFF;
 

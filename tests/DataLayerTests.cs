@@ -16,8 +16,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         // A fresh buffer in an empty temp working directory; with image, that image is the MAIN file.
         static CUpdateBuffer Fresh(byte[] image = null)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "m400data_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = TestSupport.NewDir();
             if (image != null)
                 File.WriteAllBytes(Path.Combine(dir, Model.g_BoardFileName_[BOARDTYPE.BOARDTYPE_MAIN]), image);
             Environment.CurrentDirectory = dir;

@@ -43,8 +43,8 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         public void SetpointTypeValueRelayAndHysteresisReachTheirFields()
         {
             var f = TestSupport.Open("M400");
-            Setpoint(f.sp1sig, f.sp1Meas, f.sp1tp, (int)E_SPTYPE.SPTYPE_HIGH);
-            Assert.Equal(1, Convert.ToInt32(Stored(f, f.sp1tp)));
+            Setpoint(f.sp1sig, f.sp1Meas, f.sp1tp, (int)E_SPTYPE.SPTYPE_LOW);
+            Assert.Equal(2, Convert.ToInt32(Stored(f, f.sp1tp)));
 
             int relay = FreeRelay(f, 8);
             var messages = TestSupport.Messages(() =>
@@ -65,7 +65,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         public void SetpointTypeEnablesItsValueBoxes()
         {
             var f = TestSupport.Open("M400");
-            Setpoint(f.sp2sig, f.sp2Meas, f.sp2tp, (int)E_SPTYPE.SPTYPE_HIGH);
+            Setpoint(f.sp2sig, f.sp2Meas, f.sp2tp, (int)E_SPTYPE.SPTYPE_LOW);
             Assert.True(f.m_UI_DATA[f.sp2v].Enable);
             Assert.False(f.m_UI_DATA[f.sp2v2].Enable);
             Assert.True(f.m_UI_DATA[f.sp2r].Enable);
@@ -81,7 +81,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(f.m_UI_DATA[f.sp2RelayH].Enable);
 
             // No channel: the type combo and with it every value box is off.
-            Setpoint(f.sp2sig, f.sp2Meas, f.sp2tp, (int)E_SPTYPE.SPTYPE_LOW);
+            Setpoint(f.sp2sig, f.sp2Meas, f.sp2tp, (int)E_SPTYPE.SPTYPE_HIGH);
             Assert.True(f.m_UI_DATA[f.sp2v2].Enable);
             f.sp2sig.SelectedIndex = 0;
             Assert.False(f.m_UI_DATA[f.sp2tp].Enable);
@@ -170,7 +170,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         public void SetpointValueOutOfRangeIsRefused()
         {
             var f = TestSupport.Open("M400");
-            Setpoint(f.sp4sig, f.sp4Meas, f.sp4tp, (int)E_SPTYPE.SPTYPE_HIGH);
+            Setpoint(f.sp4sig, f.sp4Meas, f.sp4tp, (int)E_SPTYPE.SPTYPE_LOW);
             TestSupport.Messages(() => f.sp4v.Text = "5");
             Assert.Equal(5f, Convert.ToSingle(Stored(f, f.sp4v)));
 

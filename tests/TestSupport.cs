@@ -21,11 +21,9 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         {
             var old = (TabForm1)StaticField(typeof(TabForm1), "m_Instance").GetValue(null);
             if (old != null) old.Dispose();
-            Dir = Path.Combine(Path.GetTempPath(), "m400test_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Dir);
+            Dir = NewDir();
             foreach (var f in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", name)))
                 File.Copy(f, Path.Combine(Dir, Path.GetFileName(f)));
-            File.Copy(Path.Combine(BinDir(), "M400G2HartLang.xml"), Path.Combine(Dir, "M400G2HartLang.xml"));
             Environment.CurrentDirectory = Dir;
             StaticField(typeof(TabForm1), "m_Instance").SetValue(null, null);
             StaticField(typeof(CUpdateBuffer), "m_Instance").SetValue(null, null);
@@ -33,6 +31,18 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// A fresh temp directory holding the messages file, which TabForm1 reads from the working
+        /// directory it first starts in.
+        /// </summary>
+        public static string NewDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "m400test_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(BinDir(), "M400G2HartLang.xml"), Path.Combine(dir, "M400G2HartLang.xml"));
+            return dir;
         }
 
         /// <summary>Closes the window as a user does, so its save path runs.</summary>
