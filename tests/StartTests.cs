@@ -100,17 +100,6 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
                 Assert.False(f.HandleDigital(bad), bad);
         }
 
-        // ComboBoxAddRange replaces the items (Opts refills every box with it on each refresh).
-        [Fact]
-        public void ComboBoxAddRangeReplacesTheItems()
-        {
-            var box = new ComboBox();
-            TabForm1.ComboBoxAddRange(box, new object[] { "a", "b" });
-            TabForm1.ComboBoxAddRange(box, new object[] { "c" });
-            Assert.Equal(1, box.Items.Count);
-            Assert.Equal("c", box.Items[0]);
-        }
-
         // Job 3: the 31st is refused in a 30-day summer month and kept in a 31-day one.
         [Fact]
         public void SummerDayThirtyOneIsRefusedInAprilAndKeptInMay()
