@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
- 
 namespace M4002WG2TCTDll.M4002WG2
 {
     public partial class CalPresetpHCal2Form : ECTransmitterForm

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-
 namespace M4002WG2TCTDll.M4002WG2
 {
     public partial class TabForm1 : Form

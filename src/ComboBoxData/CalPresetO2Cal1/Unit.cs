@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using M4002WG2TCTDll;
 using M4002WG2TCTDll.M4002WG2.ComboBoxData;
 
-
 namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPresetO2Cal1
 {
     /// <summary>

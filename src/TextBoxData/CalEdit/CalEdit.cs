@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-
-
-
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalEdit
 {
     /// <summary>

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 
-
-
-
-
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ChannelSetup
 {
     /// <summary>

@@ -1,13 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-
-
-
-
-
-
-
 namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ISMSetup
 {
     /// <summary>
