@@ -35,6 +35,7 @@ SLAVEBOARD1_PN = (0, 0x93, 11)
 CHAN_DESC = (5, 0, 7)
 CHAN_SENSOR = (5, 8, 1)             # [0] analog type, [1] ISM type (channel 1)
 MEAS_UNIT = (5, 19, 1)              # [0..7] units of measurements M_01..M_08 of channel 1
+MEAS_UNIT_RANGE_FACTOR = (5, 27, 1)
 CHANNEL_ATTRIBUTE = (5, 51, 1)      # [0] channel 1: 0 analog, 1 ISM
 PH_IP = (6, 4, 4)
 PH_STC_TEMP = (6, 20, 4)
@@ -105,7 +106,7 @@ STEP_SERVICE, STEP_MEAS, STEP_CLEANER, STEP_RINSE_WATER = 1, 2, 3, 4
 STEP_MEAS_DURATION, STEP_END = 10, 16
 
 # Units (E_MEASUNITINDEX)
-UNIT_oC, UNIT_PH, UNIT_Volts, UNIT_DLI = 7, 21, 22, 26
+UNIT_NONE, UNIT_oC, UNIT_PH, UNIT_Volts, UNIT_DLI = 0, 7, 21, 22, 26
 
 
 def addr(field, index=0):
@@ -173,9 +174,12 @@ def m400():
     put_u8(img, CHANNEL_ATTRIBUTE, 1, 0)          # channel 1 ISM
     put_u8(img, CHAN_SENSOR, 0, 0)                # analog type: pH
     put_u8(img, CHAN_SENSOR, 0, 1)                # ISM type: pH
-    for i, unit in enumerate([UNIT_PH, UNIT_oC, UNIT_Volts, UNIT_DLI]):
-        put_u8(img, MEAS_UNIT, unit, i)             # analog page: M_01..M_04
-        put_u8(img, MEAS_UNIT, unit, 4 + i)         # ISM page: M_05..M_08
+    # Units and range factors (E_RANGEINDEX) of M_01..M_04 (analog page; an analog pH sensor
+    # has no DLI) and M_05..M_08 (ISM page).
+    for i, (unit, rng) in enumerate([(UNIT_PH, 3), (UNIT_oC, 3), (UNIT_Volts, 0), (UNIT_NONE, 3),
+                                     (UNIT_PH, 3), (UNIT_oC, 3), (UNIT_Volts, 0), (UNIT_DLI, 3)]):
+        put_u8(img, MEAS_UNIT, unit, i)
+        put_u8(img, MEAS_UNIT_RANGE_FACTOR, rng, i)
     put_f32(img, PH_IP, 7.0)
     put_f32(img, PH_STC_TEMP, 25.0)
     put_u8(img, O2OPT_SAMPLERATE, 1)
