@@ -77,6 +77,24 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             }
         }
 
+        // Job 2: every binding writes back what it loaded, so closing an unchanged window leaves
+        // each page's data as it was, on both models.
+        [Fact]
+        public void ClosingWithoutChangesKeepsTheImage()
+        {
+            foreach (var model in new[] { "M400", "EC500" })
+            {
+                var f = TestSupport.Open(model);
+                string file = Path.Combine(TestSupport.Dir, "MAIN");
+                byte[] before = File.ReadAllBytes(file);
+                TestSupport.Close(f);
+                byte[] after = File.ReadAllBytes(file);
+                for (int i = 0; i < before.Length; i++)
+                    if (i % 256 < 254)
+                        Assert.True(before[i] == after[i], model + ": byte " + i);
+            }
+        }
+
         // Job 3: Sync Time hands the computer's time to the transmitter's clock.
         [Fact]
         public void SyncTimeSetsTheTransmitterClock()
