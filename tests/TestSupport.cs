@@ -21,11 +21,15 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         {
             var old = (TabForm1)StaticField(typeof(TabForm1), "m_Instance").GetValue(null);
             if (old != null) old.Dispose();
+            StaticField(typeof(TabForm1), "m_Instance").SetValue(null, null);
+            // libgdiplus is not safe to call from two threads: let the finalizer thread free the
+            // last window's fonts and graphics now, not while the next window is being built.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Dir = NewDir();
             foreach (var f in Directory.GetFiles(Path.Combine(RepoRoot(), "stubs", name)))
                 File.Copy(f, Path.Combine(Dir, Path.GetFileName(f)));
             Environment.CurrentDirectory = Dir;
-            StaticField(typeof(TabForm1), "m_Instance").SetValue(null, null);
             StaticField(typeof(CUpdateBuffer), "m_Instance").SetValue(null, null);
             var form = TabForm1.GetInstance();
             form.Show();
