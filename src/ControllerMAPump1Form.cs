@@ -35,6 +35,9 @@ namespace M4002WG2TCTDll.M4002WG2
         public TextBox textMASetPoint;
         public Label label84;
 
+        // The pump this page sets: its row in the report table.
+        protected int m_iPumpNumber = 1;
+
         public virtual void BindUIData_MediaAdapter()
         {
             // Each block below binds one control to one device-memory ID, with the set and save
@@ -423,9 +426,9 @@ namespace M4002WG2TCTDll.M4002WG2
 
         public virtual void HtmlECC_MediaAdapter(string[,] table)
         {
-            // Row 1 of the report table holds this pump.
-            int index = 1;
-            table[index, (int)ECControllerData.Number] = "1";
+            // The row of the report table that holds this pump.
+            int index = m_iPumpNumber;
+            table[index, (int)ECControllerData.Number] = index.ToString();
             table[index, (int)ECControllerData.ControlUnit] = Helper.GetEnabledControlText(this, "cbxMAControl");
 
             // When the pump is Off, its cells are blanked so no earlier values remain.

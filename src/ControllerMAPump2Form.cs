@@ -1,19 +1,43 @@
-using System;
-using System.Windows.Forms;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.ECController;
-using M4002WG2TCTDll.M4002WG2.TextBoxData.ECController;
-
 namespace M4002WG2TCTDll.M4002WG2
 {
     /// <summary>
     /// Settings page for pump 2: the controls and handlers of pump 1, bound to pump 2's fields,
-    /// and its row in the report table.
+    /// and its row in the report table. Pump 3's page hands in its own fields and row.
     /// </summary>
     public class ControllerMAPump2Form : ControllerMAPump1Form
     {
+        private readonly E_NVMEM_C_FS_ID controlId, mediumId, displacedVolumeId, residualVolumeId,
+            monitorId, setpointId, deviationId;
+
+        public ControllerMAPump2Form()
+            : this(2,
+                E_NVMEM_C_FS_ID.ID_FS_CB_CONTROL_STAUS_2,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_MEDIUM,
+                E_NVMEM_C_FS_ID.ID_FS_CB_DISPLACEDVOLUME_2,
+                E_NVMEM_C_FS_ID.ID_FS_CB_RESIDUALVOLUME_2,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_MONITOR,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_SETPOINT,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_DEVIATION)
+        {
+        }
+
+        protected ControllerMAPump2Form(int pumpNumber, E_NVMEM_C_FS_ID controlId, E_NVMEM_C_FS_ID mediumId,
+            E_NVMEM_C_FS_ID displacedVolumeId, E_NVMEM_C_FS_ID residualVolumeId, E_NVMEM_C_FS_ID monitorId,
+            E_NVMEM_C_FS_ID setpointId, E_NVMEM_C_FS_ID deviationId)
+        {
+            m_iPumpNumber = pumpNumber;
+            this.controlId = controlId;
+            this.mediumId = mediumId;
+            this.displacedVolumeId = displacedVolumeId;
+            this.residualVolumeId = residualVolumeId;
+            this.monitorId = monitorId;
+            this.setpointId = setpointId;
+            this.deviationId = deviationId;
+        }
+
         public override void BindUIData_MediaAdapter()
         {
-            // Same controls as pump 1, bound to pump 2's device-memory IDs.
+            // Same controls as pump 1, bound to this pump's device-memory IDs.
             CfgData cfgData = new CfgData4(
                 new UICtrl_ComboBox(
                     cbxMAControl,
@@ -22,7 +46,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
                     ),
                 new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_CONTROL_STAUS_2,
+                    controlId,
                     new NVMemOffset()
                     )
                 );
@@ -36,7 +60,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(TextBoxData.ECController.Medium.SetUI_TextBox),
                     new Opt(TextBoxData.ECController.Medium.SaveUI_TextBox)
                 ),
-                new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_MEDIUM, true)
+                new ControlNVMem(mediumId, true)
             );
             this.DataBind(cfgData);
 
@@ -48,7 +72,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
                     ),
                 new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_DISPLACEDVOLUME_2,
+                    displacedVolumeId,
                     new NVMemOffset()
                     )
                 );
@@ -62,7 +86,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
                     ),
                 new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_RESIDUALVOLUME_2,
+                    residualVolumeId,
                     new NVMemOffset()
                     )
                 );
@@ -78,7 +102,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
                 ),
                 new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_MONITOR,
+                    monitorId,
                     new NVMemOffset()
                     )
             );
@@ -90,7 +114,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(TextBoxData.ECController.AllChan.SetUI_TextBox),
                     new Opt(TextBoxData.ECController.AllChan.SaveUI_TextBox)),
                 new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_SETPOINT,
+                    setpointId,
                     new NVMemOffset()
                     )
                 );
@@ -102,51 +126,11 @@ namespace M4002WG2TCTDll.M4002WG2
                     new Opt(TextBoxData.ECController.AllChan.SetUI_TextBox),
                     new Opt(TextBoxData.ECController.AllChan.SaveUI_TextBox)),
                 new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_DEVIATION,
+                    deviationId,
                     new NVMemOffset()
                     )
                 );
             this.DataBind(cfgData);
-        }
-
-        public override void HtmlECC_MediaAdapter(string[,] table)
-        {
-            // Row 2 of the report table holds this pump.
-            int index = 2;
-            table[index, (int)ECControllerData.Number] = "2";
-            table[index, (int)ECControllerData.ControlUnit] = Helper.GetEnabledControlText(this, "cbxMAControl");
-
-            // When the pump is Off, its cells are blanked so no earlier values remain.
-            if (cbxMAControl.SelectedIndex == 0)
-            {
-                table[index, (int)ECControllerData.Medium] = "";
-                table[index, (int)ECControllerData.DisplacedVolume] = "";
-                table[index, (int)ECControllerData.ResidualVolume] = "";
-                table[index, (int)ECControllerData.Monitoring] = "";
-                table[index, (int)ECControllerData.SetPoint] = "";
-                table[index, (int)ECControllerData.Deviation] = "";
-            }
-            else
-            {
-                table[index, (int)ECControllerData.Medium] = textMAMedium.Text.ToString();
-                table[index, (int)ECControllerData.DisplacedVolume] = Helper.GetEnabledControlText(this, "cbxMADisplacedVol");
-                table[index, (int)ECControllerData.ResidualVolume] = Helper.GetEnabledControlText(this, "cbxMAResidualVol");
-                table[index, (int)ECControllerData.Monitoring] = Helper.GetEnabledControlText(this, "cbxMAMonitoring");
-
-                // Setpoint and deviation cells are filled only when monitoring is not Off.
-                if (cbxMAMonitoring.SelectedIndex == 0)
-                {
-                    table[index, (int)ECControllerData.SetPoint] = "";
-                    table[index, (int)ECControllerData.Deviation] = "";
-                }
-                else
-                {
-                    // Both cells use label83's unit. The handlers here always set label83 and
-                    // label85 to the same text.
-                    table[index, (int)ECControllerData.SetPoint] = textMASetPoint.Text.ToString() + " " + label83.Text;
-                    table[index, (int)ECControllerData.Deviation] = textMADeviation.Text.ToString() + " " + label83.Text;
-                }
-            }
         }
     }
 }

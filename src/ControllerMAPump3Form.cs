@@ -1,152 +1,21 @@
-using System;
-using System.Windows.Forms;
-using M4002WG2TCTDll.M4002WG2.ComboBoxData.ECController;
-using M4002WG2TCTDll.M4002WG2.TextBoxData.ECController;
-
 namespace M4002WG2TCTDll.M4002WG2
 {
     /// <summary>
-    /// Settings page for pump 3: the controls and handlers of pump 1, bound to pump 3's fields,
-    /// and its row in the report table.
+    /// Settings page for pump 3: pump 2's page, bound to pump 3's fields, with its row in the
+    /// report table.
     /// </summary>
-    public class ControllerMAPump3Form : ControllerMAPump1Form
+    public class ControllerMAPump3Form : ControllerMAPump2Form
     {
-        public override void BindUIData_MediaAdapter()
+        public ControllerMAPump3Form()
+            : base(3,
+                E_NVMEM_C_FS_ID.ID_FS_CB_CONTROL_STAUS_3,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_MEDIUM,
+                E_NVMEM_C_FS_ID.ID_FS_CB_DISPLACEDVOLUME_3,
+                E_NVMEM_C_FS_ID.ID_FS_CB_RESIDUALVOLUME_3,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_MONITOR,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_SETPOINT,
+                E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_DEVIATION)
         {
-            // Same controls as pump 1, bound to pump 3's device-memory IDs.
-            CfgData cfgData = new CfgData4(
-                new UICtrl_ComboBox(
-                    cbxMAControl,
-                    typeof(ComboBoxData.ECController.MAControl),
-                    new Opt(ComboBoxData.ECController.AllChan.SetUI_ComboBox),
-                    new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
-                    ),
-                new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_CONTROL_STAUS_3,
-                    new NVMemOffset()
-                    )
-                );
-            this.DataBind(cfgData);
-
-            cfgData = new CfgData4
-            (
-                new UICtrl_TextBox
-                (
-                    textMAMedium,
-                    new Opt(TextBoxData.ECController.Medium.SetUI_TextBox),
-                    new Opt(TextBoxData.ECController.Medium.SaveUI_TextBox)
-                ),
-                new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_MEDIUM, true)
-            );
-            this.DataBind(cfgData);
-
-            cfgData = new CfgData4(
-                new UICtrl_ComboBox(
-                    cbxMADisplacedVol,
-                    typeof(ComboBoxData.ECController.MADisplacedVol),
-                    new Opt(ComboBoxData.ECController.AllChan.SetUI_ComboBox),
-                    new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
-                    ),
-                new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_DISPLACEDVOLUME_3,
-                    new NVMemOffset()
-                    )
-                );
-            this.DataBind(cfgData);
-
-            cfgData = new CfgData4(
-                new UICtrl_ComboBox(
-                    cbxMAResidualVol,
-                    typeof(ComboBoxData.ECController.MAResidualVol),
-                    new Opt(ComboBoxData.ECController.AllChan.SetUI_ComboBox),
-                    new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
-                    ),
-                new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_RESIDUALVOLUME_3,
-                    new NVMemOffset()
-                    )
-                );
-            this.DataBind(cfgData);
-
-            cfgData = new CfgData4
-            (
-                new UICtrl_ComboBox
-                (
-                    cbxMAMonitoring,
-                    typeof(ComboBoxData.ECController.Monitoring),
-                    new Opt(ComboBoxData.ECController.AllChan.SetUI_ComboBox),
-                    new Opt(ComboBoxData.ECController.AllChan.SaveUI_ComboBox)
-                ),
-                new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_MONITOR,
-                    new NVMemOffset()
-                    )
-            );
-            this.DataBind(cfgData);
-
-            cfgData = new CfgData4(
-                new UICtrl_TextBox(
-                    textMASetPoint,
-                    new Opt(TextBoxData.ECController.AllChan.SetUI_TextBox),
-                    new Opt(TextBoxData.ECController.AllChan.SaveUI_TextBox)),
-                new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_SETPOINT,
-                    new NVMemOffset()
-                    )
-                );
-            this.DataBind(cfgData);
-
-            cfgData = new CfgData4(
-                new UICtrl_TextBox(
-                    textMADeviation,
-                    new Opt(TextBoxData.ECController.AllChan.SetUI_TextBox),
-                    new Opt(TextBoxData.ECController.AllChan.SaveUI_TextBox)),
-                new ControlNVMem(
-                    E_NVMEM_C_FS_ID.ID_FS_CB_PUMP3_DEVIATION,
-                    new NVMemOffset()
-                    )
-                );
-            this.DataBind(cfgData);
-        }
-
-        public override void HtmlECC_MediaAdapter(string[,] table)
-        {
-            // Row 3 of the report table holds this pump.
-            int index = 3;
-            table[index, (int)ECControllerData.Number] = "3";
-            table[index, (int)ECControllerData.ControlUnit] = Helper.GetEnabledControlText(this, "cbxMAControl");
-
-            // When the pump is Off, its cells are blanked so no earlier values remain.
-            if (cbxMAControl.SelectedIndex == 0)
-            {
-                table[index, (int)ECControllerData.Medium] = "";
-                table[index, (int)ECControllerData.DisplacedVolume] = "";
-                table[index, (int)ECControllerData.ResidualVolume] = "";
-                table[index, (int)ECControllerData.Monitoring] = "";
-                table[index, (int)ECControllerData.SetPoint] = "";
-                table[index, (int)ECControllerData.Deviation] = "";
-            }
-            else
-            {
-                table[index, (int)ECControllerData.Medium] = textMAMedium.Text.ToString();
-                table[index, (int)ECControllerData.DisplacedVolume] = Helper.GetEnabledControlText(this, "cbxMADisplacedVol");
-                table[index, (int)ECControllerData.ResidualVolume] = Helper.GetEnabledControlText(this, "cbxMAResidualVol");
-                table[index, (int)ECControllerData.Monitoring] = Helper.GetEnabledControlText(this, "cbxMAMonitoring");
-
-                // Setpoint and deviation cells are filled only when monitoring is not Off.
-                if (cbxMAMonitoring.SelectedIndex == 0)
-                {
-                    table[index, (int)ECControllerData.SetPoint] = "";
-                    table[index, (int)ECControllerData.Deviation] = "";
-                }
-                else
-                {
-                    // Both cells use label83's unit. The handlers here always set label83 and
-                    // label85 to the same text.
-                    table[index, (int)ECControllerData.SetPoint] = textMASetPoint.Text.ToString() + " " + label83.Text;
-                    table[index, (int)ECControllerData.Deviation] = textMADeviation.Text.ToString() + " " + label83.Text;
-                }
-            }
         }
     }
 }
