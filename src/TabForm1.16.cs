@@ -319,6 +319,17 @@ namespace M4002WG2TCTDll.M4002WG2
             m_UI_DATA[error].Enable = (type > (int)E_SPTYPE.SPTYPE_OFF);
         }
 
+        private void SetpointTypeChanged(ComboBox tp, TextBox low, TextBox high, TextBox boLow, TextBox boHigh, TextBox usp, ComboBox relay, TextBox hyst, ComboBox error)
+        {
+            CfgData data = m_UI_DATA[tp];
+            if (data.IsToClear) // SaveUI will fire this event, just return here
+                return;
+
+            if (!OnLoading)
+                data.SaveUI();
+            SetpointTypeEnable(tp, low, high, boLow, boHigh, usp, relay, hyst, error);
+        }
+
         /// <summary>
         /// A setpoint value must be a number inside the limits of the unit its channel and
         /// measurement give (TextBoxData.SetpointRelay.ValueCheck, as the hysteresis handlers use);
@@ -451,14 +462,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp1tp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-            if (data.IsToClear) // SaveUI will fire this event, just return here
-                return;
-
-            if (!OnLoading)
-                data.SaveUI();
-            SetpointTypeEnable(cb, sp1v, sp1v2, sp1BOutsideLow, sp1BOutsideHIgh, sp1USP, sp1r, sp1RelayH, sp1error);
+            SetpointTypeChanged((ComboBox)sender, sp1v, sp1v2, sp1BOutsideLow, sp1BOutsideHIgh, sp1USP, sp1r, sp1RelayH, sp1error);
         }
 
         private void sp1tp_EnabledChanged(object sender, EventArgs e)
@@ -527,14 +531,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp2tp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-            if (data.IsToClear) // SaveUI will fire this event, just return here
-                return;
-
-            if (!OnLoading)
-                data.SaveUI();
-            SetpointTypeEnable(cb, sp2v, sp2v2, sp2BOutsideLow, sp2BOutsideHIgh, sp2USP, sp2r, sp2RelayH, sp2error);
+            SetpointTypeChanged((ComboBox)sender, sp2v, sp2v2, sp2BOutsideLow, sp2BOutsideHIgh, sp2USP, sp2r, sp2RelayH, sp2error);
         }
 
         private void sp2tp_EnabledChanged(object sender, EventArgs e)
@@ -570,14 +567,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp3tp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-            if (data.IsToClear) // SaveUI will fire this event, just return here
-                return;
-
-            if (!OnLoading)
-                data.SaveUI();
-            SetpointTypeEnable(cb, sp3v, sp3v2, sp3BOutsideLow, sp3BOutsideHIgh, sp3USP, sp3r, sp3RelayH, sp3error);
+            SetpointTypeChanged((ComboBox)sender, sp3v, sp3v2, sp3BOutsideLow, sp3BOutsideHIgh, sp3USP, sp3r, sp3RelayH, sp3error);
         }
 
         private void sp3tp_EnabledChanged(object sender, EventArgs e)
@@ -613,14 +603,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp4tp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-            if (data.IsToClear) // SaveUI will fire this event, just return here
-                return;
-
-            if (!OnLoading)
-                data.SaveUI();
-            SetpointTypeEnable(cb, sp4v, sp4v2, sp4BOutsideLow, sp4BOutsideHIgh, sp4USP, sp4r, sp4RelayH, sp4error);
+            SetpointTypeChanged((ComboBox)sender, sp4v, sp4v2, sp4BOutsideLow, sp4BOutsideHIgh, sp4USP, sp4r, sp4RelayH, sp4error);
         }
 
         private void sp4tp_EnabledChanged(object sender, EventArgs e)
@@ -656,14 +639,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp5tp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-            if (data.IsToClear) // SaveUI will fire this event, just return here
-                return;
-
-            if (!OnLoading)
-                data.SaveUI();
-            SetpointTypeEnable(cb, sp5v, sp5v2, sp5BOutsideLow, sp5BOutsideHIgh, sp5USP, sp5r, sp5RelayH, sp5error);
+            SetpointTypeChanged((ComboBox)sender, sp5v, sp5v2, sp5BOutsideLow, sp5BOutsideHIgh, sp5USP, sp5r, sp5RelayH, sp5error);
         }
 
         private void sp5tp_EnabledChanged(object sender, EventArgs e)
@@ -699,14 +675,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp6tp_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cb = (ComboBox)sender;
-            CfgData data = m_UI_DATA[cb];
-            if (data.IsToClear) // SaveUI will fire this event, just return here
-                return;
-
-            if (!OnLoading)
-                data.SaveUI();
-            SetpointTypeEnable(cb, sp6v, sp6v2, sp6BOutsideLow, sp6BOutsideHIgh, sp6USP, sp6r, sp6RelayH, sp6error);
+            SetpointTypeChanged((ComboBox)sender, sp6v, sp6v2, sp6BOutsideLow, sp6BOutsideHIgh, sp6USP, sp6r, sp6RelayH, sp6error);
         }
 
         private void sp6tp_EnabledChanged(object sender, EventArgs e)
