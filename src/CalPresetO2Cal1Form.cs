@@ -62,55 +62,6 @@ namespace M4002WG2TCTDll.M4002WG2
             InitializeComponent();
         }
 
-        private void O2Cal1Buf_KeyPress(Object sender, KeyPressEventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            if (Keys.Back == (Keys)e.KeyChar)
-            {
-                return;
-            }
-
-            string text = (e.KeyChar == '\r') ? tb.Text : string.Concat(tb.Text, e.KeyChar.ToString());
-            e.Handled = !TabForm1.GetInstance().HandleDigital(text);
-
-            // Enter commits the value through the same check as leaving the box.
-            if (e.KeyChar == '\r')
-            {
-                this.O2Cal1Buf_Leave(sender, e);
-            }
-        }
-
-        private void O2Cal1Buf_Leave(Object sender, EventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            CfgData cfgdata = m_UI_DATA[tb];
-
-            // The range is the one of the field's table row (5 - 500).
-            String rangeStr = cfgdata.eeprom.res.Minval.ToString() + " - " + cfgdata.eeprom.res.Maxval.ToString();
-
-            try
-            {
-                if (false == Helper.NumberChecker(tb.Text))
-                {
-                    throw new Exception("Illegal number format.");
-                }
-
-                double val = Convert.ToDouble(tb.Text);
-                if (val > cfgdata.eeprom.res.Maxval || val < cfgdata.eeprom.res.Minval)
-                {
-                    throw new Exception("Out of range.");
-                }
-
-                cfgdata.SaveUI();
-            }
-            catch (Exception)
-            {
-                MessageBox.Show(TabForm1.strInputErrorPrefix + rangeStr, TabForm1.strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                // Reloads the box from the bound data, so a rejected entry is never saved.
-                cfgdata.SetUI();
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -214,8 +165,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textO2Cal1Buf1.Name = "textO2Cal1Buf1";
             this.textO2Cal1Buf1.Size = new System.Drawing.Size(117, 28);
             this.textO2Cal1Buf1.TabIndex = 307;
-            this.textO2Cal1Buf1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.O2Cal1Buf_KeyPress);
-            this.textO2Cal1Buf1.Leave += new System.EventHandler(this.O2Cal1Buf_Leave);
+            this.textO2Cal1Buf1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textO2Cal1Buf1.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // label9
             // 

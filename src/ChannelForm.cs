@@ -131,54 +131,6 @@ namespace M4002WG2TCTDll.M4002WG2
             ChanAttr_SetUI_prio(cfgdata.priority + 1u);
         }
 
-        private void FilterPoint_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            if (0x08 == e.KeyChar)
-            {//backspace
-                return;
-            }
-
-            string text = (e.KeyChar == '\r') ? tb.Text : (tb.Text + e.KeyChar);
-            e.Handled = !TabForm1.GetInstance().HandleDigital(text);
-
-            // Enter commits the value through the same check as leaving the box.
-            if (e.KeyChar == '\r')
-            {
-                FilterPoint_Leave(sender, e);
-            }
-        }
-
-        private void FilterPoint_Leave(object sender, EventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            CfgData cfgdata = m_UI_DATA[tb];
-            // The range is the one of the field's table row (0 - 60).
-            String rangeStr = cfgdata.eeprom.res.Minval.ToString() + " - " + cfgdata.eeprom.res.Maxval.ToString();
-
-            try
-            {
-                if (false == Helper.NumberChecker(tb.Text))
-                {
-                    throw new Exception("Illegal number format.");
-                }
-
-                // The field is a whole byte: a decimal text throws here.
-                int val = Convert.ToInt32(tb.Text);
-                if (val > cfgdata.eeprom.res.Maxval || val < cfgdata.eeprom.res.Minval)
-                {
-                    throw new Exception("Out of range.");
-                }
-
-                cfgdata.SaveUI();
-            }
-            catch (Exception)
-            {
-                MessageBox.Show(TabForm1.strInputErrorPrefix + rangeStr, TabForm1.strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                cfgdata.SetUI();
-            }
-        }
-
         private void InitializeComponent()
         {
             this.labelSensorType = new System.Windows.Forms.Label();
@@ -342,8 +294,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.ch1m1FP.Name = "ch1m1FP";
             this.ch1m1FP.Size = new System.Drawing.Size(60, 28);
             this.ch1m1FP.TabIndex = 12;
-            this.ch1m1FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FilterPoint_KeyPress);
-            this.ch1m1FP.Leave += new System.EventHandler(this.FilterPoint_Leave);
+            this.ch1m1FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.ch1m1FP.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // labelM2
             // 
@@ -403,8 +355,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.ch1m2FP.Name = "ch1m2FP";
             this.ch1m2FP.Size = new System.Drawing.Size(60, 28);
             this.ch1m2FP.TabIndex = 18;
-            this.ch1m2FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FilterPoint_KeyPress);
-            this.ch1m2FP.Leave += new System.EventHandler(this.FilterPoint_Leave);
+            this.ch1m2FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.ch1m2FP.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // labelM3
             // 
@@ -464,8 +416,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.ch1m3FP.Name = "ch1m3FP";
             this.ch1m3FP.Size = new System.Drawing.Size(60, 28);
             this.ch1m3FP.TabIndex = 24;
-            this.ch1m3FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FilterPoint_KeyPress);
-            this.ch1m3FP.Leave += new System.EventHandler(this.FilterPoint_Leave);
+            this.ch1m3FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.ch1m3FP.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // labelM4
             // 
@@ -525,8 +477,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.ch1m4FP.Name = "ch1m4FP";
             this.ch1m4FP.Size = new System.Drawing.Size(60, 28);
             this.ch1m4FP.TabIndex = 30;
-            this.ch1m4FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FilterPoint_KeyPress);
-            this.ch1m4FP.Leave += new System.EventHandler(this.FilterPoint_Leave);
+            this.ch1m4FP.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.ch1m4FP.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // ChannelForm
             // 

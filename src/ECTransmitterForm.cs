@@ -18,6 +18,71 @@ namespace M4002WG2TCTDll.M4002WG2
 
         public Dictionary<Control, CfgData> m_UI_DATA = new Dictionary<Control, CfgData>();
 
+        /// <summary>
+        /// A box bound to a field takes only the characters of a number; Enter commits the value
+        /// through the same check as leaving the box.
+        /// </summary>
+        protected void FieldValue_KeyPress(Object sender, KeyPressEventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            if (Keys.Back == (Keys)e.KeyChar)
+            {
+                return;
+            }
+
+            string text = (e.KeyChar == '\r') ? tb.Text : string.Concat(tb.Text, e.KeyChar.ToString());
+            e.Handled = !TabForm1.GetInstance().HandleDigital(text);
+
+            if (e.KeyChar == '\r')
+            {
+                this.FieldValue_Leave(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Checks the value against its field's table row before it is stored; a whole-byte field
+        /// (INT8U) takes whole numbers only.
+        /// </summary>
+        protected void FieldValue_Leave(Object sender, EventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            CfgData cfgdata = m_UI_DATA[tb];
+
+            String rangeStr = cfgdata.eeprom.res.Minval.ToString() + " - " + cfgdata.eeprom.res.Maxval.ToString();
+
+            try
+            {
+                if (false == Helper.NumberChecker(tb.Text))
+                {
+                    throw new Exception("Illegal number format.");
+                }
+
+                double val;
+                if (cfgdata.eeprom.res.DataType == DATATYPE.INT8U)
+                {
+                    // A decimal text throws here.
+                    val = Convert.ToInt32(tb.Text);
+                }
+                else
+                {
+                    val = Convert.ToDouble(tb.Text);
+                }
+
+                if (val > cfgdata.eeprom.res.Maxval || val < cfgdata.eeprom.res.Minval)
+                {
+                    throw new Exception("Out of range.");
+                }
+
+                cfgdata.SaveUI();
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(TabForm1.strInputErrorPrefix + rangeStr, TabForm1.strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                // Reloads the box from the bound data, so a rejected entry is never saved.
+                cfgdata.SetUI();
+            }
+        }
+
         public static CallBackV0 ECTransmitter_SetUI;
 
         public static CallBackV1 ECTransmitter_SetUI_prio;

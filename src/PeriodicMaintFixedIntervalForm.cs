@@ -131,55 +131,6 @@ namespace M4002WG2TCTDll.M4002WG2
             m_UI_DATA[cbx].SaveUI();
         }
 
-        private void Interval_KeyPress(Object sender, KeyPressEventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            if (Keys.Back == (Keys)e.KeyChar)
-            {
-                return;
-            }
-
-            string text = (e.KeyChar == '\r') ? tb.Text : string.Concat(tb.Text, e.KeyChar.ToString());
-            e.Handled = !TabForm1.GetInstance().HandleDigital(text);
-
-            // Enter commits the value through the same check as leaving the box.
-            if (e.KeyChar == '\r')
-            {
-                this.Interval_Leave(sender, e);
-            }
-        }
-
-        private void Interval_Leave(Object sender, EventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            CfgData cfgdata = m_UI_DATA[tb];
-
-            // The range is the one of the field's table row (0.1 - 999.9).
-            String rangeStr = cfgdata.eeprom.res.Minval.ToString() + " - " + cfgdata.eeprom.res.Maxval.ToString();
-
-            try
-            {
-                if (false == Helper.NumberChecker(tb.Text))
-                {
-                    throw new Exception("Illegal number format.");
-                }
-
-                float val = Convert.ToSingle(tb.Text);
-                if (val > cfgdata.eeprom.res.Maxval || val < cfgdata.eeprom.res.Minval)
-                {
-                    throw new Exception("Out of range.");
-                }
-
-                cfgdata.SaveUI();
-            }
-            catch (Exception)
-            {
-                MessageBox.Show(TabForm1.strInputErrorPrefix + rangeStr, TabForm1.strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                // Reloads the box from the bound data, so a rejected entry is never saved.
-                cfgdata.SetUI();
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -269,8 +220,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textInterval.Name = "textInterval";
             this.textInterval.Size = new System.Drawing.Size(117, 28);
             this.textInterval.TabIndex = 305;
-            this.textInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Interval_KeyPress);
-            this.textInterval.Leave += new System.EventHandler(this.Interval_Leave);
+            this.textInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textInterval.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // PeriodicMaintFixedIntervalForm
             // 

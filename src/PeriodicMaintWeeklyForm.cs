@@ -152,68 +152,6 @@ namespace M4002WG2TCTDll.M4002WG2
             m_UI_DATA[cbx].SaveUI();
         }
 
-        private void Value_KeyPress(Object sender, KeyPressEventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            if (Keys.Back == (Keys)e.KeyChar)
-            {
-                return;
-            }
-
-            string text = (e.KeyChar == '\r') ? tb.Text : string.Concat(tb.Text, e.KeyChar.ToString());
-            e.Handled = !TabForm1.GetInstance().HandleDigital(text);
-
-            // Enter commits the value through the same check as leaving the box.
-            if (e.KeyChar == '\r')
-            {
-                this.Value_Leave(sender, e);
-            }
-        }
-
-        /// <summary>
-        /// Checks the value against its field's table row (hours 0 - 23, minutes 0 - 59, interval
-        /// 0.1 - 999.9) before it is stored; hours and minutes must be whole numbers.
-        /// </summary>
-        private void Value_Leave(Object sender, EventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            CfgData cfgdata = m_UI_DATA[tb];
-
-            String rangeStr = cfgdata.eeprom.res.Minval.ToString() + " - " + cfgdata.eeprom.res.Maxval.ToString();
-
-            try
-            {
-                if (false == Helper.NumberChecker(tb.Text))
-                {
-                    throw new Exception("Illegal number format.");
-                }
-
-                float val;
-                if (cfgdata.eeprom.res.DataType == DATATYPE.INT8U)
-                {
-                    // A decimal text throws here.
-                    val = Convert.ToInt32(tb.Text);
-                }
-                else
-                {
-                    val = Convert.ToSingle(tb.Text);
-                }
-
-                if (val > cfgdata.eeprom.res.Maxval || val < cfgdata.eeprom.res.Minval)
-                {
-                    throw new Exception("Out of range.");
-                }
-
-                cfgdata.SaveUI();
-            }
-            catch (Exception)
-            {
-                MessageBox.Show(TabForm1.strInputErrorPrefix + rangeStr, TabForm1.strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                // Reloads the box from the bound data, so a rejected entry is never saved.
-                cfgdata.SetUI();
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -365,8 +303,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textStartHour.MaxLength = 2;
             this.textStartHour.Size = new System.Drawing.Size(50, 28);
             this.textStartHour.TabIndex = 309;
-            this.textStartHour.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Value_KeyPress);
-            this.textStartHour.Leave += new System.EventHandler(this.Value_Leave);
+            this.textStartHour.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textStartHour.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // textStartMin
             // 
@@ -376,8 +314,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textStartMin.MaxLength = 2;
             this.textStartMin.Size = new System.Drawing.Size(50, 28);
             this.textStartMin.TabIndex = 310;
-            this.textStartMin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Value_KeyPress);
-            this.textStartMin.Leave += new System.EventHandler(this.Value_Leave);
+            this.textStartMin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textStartMin.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // labelExit
             // 
@@ -397,8 +335,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textExitHour.MaxLength = 2;
             this.textExitHour.Size = new System.Drawing.Size(50, 28);
             this.textExitHour.TabIndex = 312;
-            this.textExitHour.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Value_KeyPress);
-            this.textExitHour.Leave += new System.EventHandler(this.Value_Leave);
+            this.textExitHour.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textExitHour.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // textExitMin
             // 
@@ -408,8 +346,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textExitMin.MaxLength = 2;
             this.textExitMin.Size = new System.Drawing.Size(50, 28);
             this.textExitMin.TabIndex = 313;
-            this.textExitMin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Value_KeyPress);
-            this.textExitMin.Leave += new System.EventHandler(this.Value_Leave);
+            this.textExitMin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textExitMin.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // labelInterval
             // 
@@ -428,8 +366,8 @@ namespace M4002WG2TCTDll.M4002WG2
             this.textInterval.Name = "textInterval";
             this.textInterval.Size = new System.Drawing.Size(110, 28);
             this.textInterval.TabIndex = 315;
-            this.textInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Value_KeyPress);
-            this.textInterval.Leave += new System.EventHandler(this.Value_Leave);
+            this.textInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FieldValue_KeyPress);
+            this.textInterval.Leave += new System.EventHandler(this.FieldValue_Leave);
             // 
             // PeriodicMaintWeeklyForm
             // 
