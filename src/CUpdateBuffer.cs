@@ -178,8 +178,14 @@ namespace M4002WG2TCTDll.M4002WG2
             SetValue(boardIdx, res, Address(boardIdx, res, index), false, value);
         }
 
+        /// <summary>
+        /// A negative element (such as relay offset -1 for no relay) fails, as a read outside the
+        /// field.
+        /// </summary>
         private static int Address(BOARDINDEX boardIdx, S_NVMEM_DATA_RES res, int index)
         {
+            if (index < 0)
+                throw new IndexOutOfRangeException();
             return (int)res.Page * GetNvmemPageSize(boardIdx) + res.StartAddr + index * res.Length;
         }
 

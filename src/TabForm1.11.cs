@@ -191,29 +191,30 @@ namespace M4002WG2TCTDll.M4002WG2
             ComboBox comboBox1 = (ComboBox)sender;
             CfgData pCfg1 = m_UI_DATA[comboBox1];
             // The lookup happens before the loading check, so a box missing from m_UI_DATA throws
-            // even during loading. Relay removal is skipped while loading.
-            if (OnLoading) return;
+            // even during loading. Relay removal is skipped while loading, and when the combo is
+            // enabled or the window around it is disabled (as Mono does for a message box).
+            if (OnLoading || comboBox1.Enabled || !Enabled) return;
             RemoveRelay(pCfg1);
         }
         private void pid1RPLR2_EnabledChanged(object sender, EventArgs e)
         {
             ComboBox comboBox1 = (ComboBox)sender;
             CfgData pCfg1 = m_UI_DATA[comboBox1];
-            if (OnLoading) return;
+            if (OnLoading || comboBox1.Enabled || !Enabled) return;
             RemoveRelay(pCfg1);
         }
         private void pid1RPFR1_EnabledChanged(object sender, EventArgs e)
         {
             ComboBox comboBox1 = (ComboBox)sender;
             CfgData pCfg1 = m_UI_DATA[comboBox1];
-            if (OnLoading) return;
+            if (OnLoading || comboBox1.Enabled || !Enabled) return;
             RemoveRelay(pCfg1);
         }
         private void pid1RPFR2_EnabledChanged(object sender, EventArgs e)
         {
             ComboBox comboBox1 = (ComboBox)sender;
             CfgData pCfg1 = m_UI_DATA[comboBox1];
-            if (OnLoading) return;
+            if (OnLoading || comboBox1.Enabled || !Enabled) return;
             RemoveRelay(pCfg1);
         }
         public bool IsISMModel()

@@ -256,13 +256,13 @@ namespace M4002WG2TCTDll.M4002WG2
 
         /// <summary>
         /// The relay combo of a setpoint is disabled with its setpoint; as for the PID relays
-        /// (pid1RPLR1_EnabledChanged) its relay is then freed.
+        /// (pid1RPLR1_EnabledChanged) its relay is then freed, not when the window is disabled.
         /// </summary>
         private void spRelay_EnabledChanged(object sender, EventArgs e)
         {
             ComboBox comboBox1 = (ComboBox)sender;
             CfgData pCfg1 = m_UI_DATA[comboBox1];
-            if (OnLoading) return;
+            if (OnLoading || comboBox1.Enabled || !Enabled) return;
             RemoveRelay(pCfg1);
         }
 
@@ -859,7 +859,8 @@ namespace M4002WG2TCTDll.M4002WG2
 
         /// <summary>
         /// A PID relay combo. Its items are relay numbers ("", "1", "3", ...), so the relay is the
-        /// item text, not the index.
+        /// item text, not the index. The pulse length and pulse frequency combos share their bytes:
+        /// only those of the stored mode (enabled by their SetUI) hold a relay.
         /// </summary>
         private void PidRelayChanged(ComboBox cb, string relayID, ref int usedRelay)
         {
@@ -869,7 +870,7 @@ namespace M4002WG2TCTDll.M4002WG2
             if (data.IsToClear)
                 return;
 
-            int relay = cb.SelectedIndex > 0 ? Convert.ToInt32(cb.SelectedItem) : 0;
+            int relay = cb.SelectedIndex > 0 && data.Enable ? Convert.ToInt32(cb.SelectedItem) : 0;
             if (relay > 0)
             {
                 if (CheckRelayConflict(relay, relayID) == 0)

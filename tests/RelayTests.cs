@@ -194,5 +194,56 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Contains("999", messages[0]);
             Assert.Equal(12, Convert.ToInt32(Stored(f, f.r1delay)));
         }
+
+        // Issue 13: Mono disables the window around a message box, which reaches every relay
+        // combo's EnabledChanged; a setpoint's relay stays held through it.
+        [Fact]
+        public void RelayHeldBySetpointIsStillRefusedAfterAMessageBox()
+        {
+            var f = TestSupport.Open("M400");
+            Setpoint(f.sp1sig, f.sp1Meas, f.sp1tp, (int)E_SPTYPE.SPTYPE_LOW);
+            Setpoint(f.sp2sig, f.sp2Meas, f.sp2tp, (int)E_SPTYPE.SPTYPE_LOW);
+            f.sp2r.SelectedIndex = 0;
+            int relay = FreeRelay(f, 8);
+            f.sp1r.SelectedIndex = relay;
+            Assert.Single(TestSupport.Messages(() => f.sp1v.Text = "-99999999999"));
+
+            var messages = TestSupport.Messages(() => f.sp2r.SelectedIndex = relay);
+            Assert.Single(messages);
+            Assert.Contains("Setpoint 1", messages[0]);
+            Assert.Equal(relay, f.sp1UsedRelay);
+            Assert.Equal(0, f.sp2UsedRelay);
+        }
+
+        // Issue 13: the pulse length and pulse frequency combos share their bytes; only the group
+        // of the stored mode holds the relays, so leaving pulse frequency meets no PID relay.
+        [Fact]
+        public void PidModeSwitchToAoutShowsNoConflictWithThePidItself()
+        {
+            var f = TestSupport.Open("M400");
+            f.pid1Mode.SelectedIndex = (int)E_PIDMODE.PID_MODE_PF;
+            Assert.Empty(TestSupport.Messages(() => f.pid1RPFR1.SelectedIndex = f.pid1RPFR1.Items.IndexOf("7")));
+            Assert.Equal(7, f.pid1UsedPFRealy1);
+
+            var messages = TestSupport.Messages(() => f.pid1Mode.SelectedIndex = (int)E_PIDMODE.PID_MODE_AOUT);
+            Assert.Empty(messages);
+            Assert.Equal(0, f.pid1UsedPLRelay1);
+            Assert.Equal(0, f.pid1UsedPFRealy1);
+        }
+
+        // Issue 13: with no relay the general alarm's delay box, loaded as at start, is left as it
+        // was: it does not show the relay-state bytes stored before the delay field.
+        [Fact]
+        public void AlarmDelayOfNoRelayDoesNotShowTheRelayStates()
+        {
+            var f = TestSupport.Open("M400");
+            f.gAlarmRelay.SelectedIndex = 0;
+            f.r1state.SelectedIndex = 1;
+            f.r2state.SelectedIndex = 1;
+            string before = f.gAlarmRelayDelay1.Text;
+
+            f.m_UI_DATA[f.gAlarmRelayDelay1].SetUI();
+            Assert.Equal(before, f.gAlarmRelayDelay1.Text);
+        }
     }
 }
