@@ -493,9 +493,14 @@ namespace M4002WG2TCTDll.M4002WG2
             ctrl.Visible = data.Visible;
             ctrl.Enabled = data.Enable;
             int val = Opts.ConvertT<int>(CUpdateBuffer.GetNvmemValue(data.eeprom));
-            // A value with no item leaves the selection as it was.
+            // A value with no item leaves the selection as it was. Otherwise the list is reloaded
+            // through ComboBoxAddRange, as for the other combos, so setting the value raises the
+            // box's handler on every refresh, also when the value is the one shown.
             if (val < ctrl.Items.Count)
+            {
+                ComboBoxAddRange(ctrl, new System.Collections.ArrayList(ctrl.Items).ToArray());
                 ctrl.SelectedIndex = val;
+            }
         }
 
         private static void SaveUI_ComboBoxIndex(CfgData data)

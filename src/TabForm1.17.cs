@@ -21,10 +21,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
             S_NVMEM_DATA_RES res = c.eeprom.res;
             bool checkRange = (res != null) && (res.Checkrangeflag == Model.CHECKRANGE_NEED);
+            // A whole-number field takes a whole number only: its SaveUI would drop "2.5" unseen.
+            bool whole = (res == null) || (res.DataType != DATATYPE.INT8U && res.DataType != DATATYPE.INT16U && res.DataType != DATATYPE.INT32U) || UInt32.TryParse(t.Text.Trim(), out _);
 
             try
             {
-                if (!Helper.NumberChecker(t.Text))
+                if (!whole || !Helper.NumberChecker(t.Text))
                 {
                     throw new Exception("Illegal number format.");
                 }
@@ -40,9 +42,10 @@ namespace M4002WG2TCTDll.M4002WG2
             }
             catch (Exception)
             {
-                // With a range the message names it, as CfgData.ValidateData does; without one it
-                // is the number message of TextBoxKeyPress.
-                string s = checkRange ? strInputErrorPrefix + res.Minval.ToString() + " - " + res.Maxval.ToString()
+                // Other text in a whole-number field gets the message of TextBoxKeyPress_Integer.
+                // Otherwise, with a range the message names it, as CfgData.ValidateData does;
+                // without one it is the number message of TextBoxKeyPress.
+                string s = !whole ? message_translation["Message11"] : checkRange ? strInputErrorPrefix + res.Minval.ToString() + " - " + res.Maxval.ToString()
                                       : message_translation["Message20"];
                 MessageBox.Show(s, strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 c.SetUI();

@@ -209,9 +209,9 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			c.SaveUI();
 
-			// Only the "Fixed Value" entry makes the fixed value editable. A null selection, such
+			// Only the "Fixed" entry makes the fixed value editable. A null selection, such
 			// as after the list is cleared, disables the box.
-			if (((t.SelectedItem != null)) && (((string)t.SelectedItem).CompareTo("Fixed Value") == 0))
+			if (((t.SelectedItem != null)) && (((string)t.SelectedItem).CompareTo("Fixed") == 0))
 			{
 				a1fixedvalue.Enabled = true;
 			}
@@ -228,7 +228,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			c.SaveUI();
 
-			if (((t.SelectedItem != null)) && (((string)t.SelectedItem).CompareTo("Fixed Value") == 0))
+			if (((t.SelectedItem != null)) && (((string)t.SelectedItem).CompareTo("Fixed") == 0))
 			{
 				a2fixedvalue.Enabled = true;
 			}

@@ -206,5 +206,51 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
 
             Assert.False(f.U1AccessCalMeter.Checked);
         }
+
+        // Issue 14: hold "Fixed" (index 2, as the fixed value's range check takes it) enables the
+        // fixed value box.
+        [Fact]
+        public void FixedHoldEnablesFixedValue()
+        {
+            var f = TestSupport.Open("M400");
+            TestSupport.Messages(() => Select(f.a1hold, "Off"));
+            TestSupport.Messages(() => Select(f.a1hold, "Fixed"));
+            Assert.True(f.a1fixedvalue.Enabled);
+        }
+
+        // Issue 14: an output switched off and on again gets back the limit boxes of its type.
+        [Fact]
+        public void OutputSwitchedBackOnEnablesLimitsOfItsType()
+        {
+            var f = TestSupport.Open("M400");
+            TestSupport.Messages(() => f.a2type.SelectedIndex = 2); // Auto Range
+            TestSupport.Messages(() => f.a2sig.SelectedIndex = 0);
+            TestSupport.Messages(() => f.a2sig.SelectedIndex = 1);
+            Assert.True(f.a2min.Enabled);
+            Assert.True(f.a2max1.Enabled);
+        }
+
+        // Issue 14: PID channel "none" is still none in the image after the window is saved.
+        [Fact]
+        public void PidChannelNoneIsSaved()
+        {
+            var f = TestSupport.Open("M400");
+            TestSupport.Messages(() => f.pid1Ch.SelectedIndex = 0);
+            var cfg = f.m_UI_DATA[f.pid1Ch];
+            TestSupport.Close(f);
+            Assert.Equal((byte)E_MEAID.M_NONE, Convert.ToByte(CUpdateBuffer.GetNvmemValue(cfg.eeprom)));
+        }
+
+        // Issue 14: a fraction in a whole-number field is refused with the integer message.
+        [Fact]
+        public void FractionInWholeNumberFieldIsRefused()
+        {
+            var f = TestSupport.Open("M400");
+            var before = Stored(f, f.pid1PulseLength);
+            f.pid1PulseLength.Text = "2.5";
+            var messages = TestSupport.Messages(() => TestSupport.Raise(f.pid1PulseLength, "Leave"));
+            Assert.Equal(new[] { f.message_translation["Message11"] }, messages);
+            Assert.Equal(before, Stored(f, f.pid1PulseLength));
+        }
     }
 }

@@ -104,7 +104,8 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.PIDControl
         }
 
         /// <summary>
-        /// Keeps the channel part of the stored byte; a byte that held none gets CH1.
+        /// Keeps the channel part of the stored byte; a byte that holds none (no channel, see
+        /// PIDOn) stays none.
         /// </summary>
         public static void SaveUI_ComboBox(CfgData data)
         {
@@ -113,8 +114,8 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.PIDControl
 
             byte old = Opts.ConvertT<byte>(CUpdateBuffer.GetNvmemValue(data.eeprom));
             byte val = (byte)E_MEAID.M_NONE;
-            if (box.SelectedIndex > 0)
-                val = (byte)(((byte)E_MEAID.M_NONE == old ? 0 : old / 8 * 8) + box.SelectedIndex - 1);
+            if (box.SelectedIndex > 0 && (byte)E_MEAID.M_NONE != old)
+                val = (byte)(old / 8 * 8 + box.SelectedIndex - 1);
             CUpdateBuffer.SetNvmemValue(data.eeprom, val);
         }
     }
