@@ -688,6 +688,9 @@ namespace M4002WG2TCTDll.M4002WG2
                     unuserCheckedFavoriteMenus--;
             }
             unuserFavSelected.Text = unuserCheckedFavoriteMenus.ToString();
+            // The image follows each click, so a slot freed by an untick is free for the next
+            // tick whatever the order the boxes are saved in at close.
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
 
         }
 
@@ -714,6 +717,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     adminCheckedFavoriteMenus--;
             }
             adminFavSelected.Text = adminCheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
 
         private void user1FavMonitor_CheckedChanged(object sender, EventArgs e)
@@ -740,6 +744,7 @@ namespace M4002WG2TCTDll.M4002WG2
             }
 
             user1FavSelected.Text = user1CheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
 
         private void user2FavMonitor_CheckedChanged(object sender, EventArgs e)
@@ -765,6 +770,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     user2CheckedFavoriteMenus--;
             }
             user2FavSelected.Text = user2CheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
 
         private void user3FavMonitor_CheckedChanged(object sender, EventArgs e)
@@ -790,6 +796,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     user3CheckedFavoriteMenus--;
             }
             user3FavSelected.Text = user3CheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
     }
 }

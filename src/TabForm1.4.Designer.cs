@@ -624,6 +624,7 @@ namespace M4002WG2TCTDll.M4002WG2
             this.user2FavReset.TabIndex = 369;
             this.user2FavReset.Text = "Reset";
             this.user2FavReset.UseVisualStyleBackColor = true;
+            this.user2FavReset.CheckedChanged += new System.EventHandler(this.user2FavMonitor_CheckedChanged);
             // 
             // user2FavUser
             // 

@@ -170,6 +170,44 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(f.user2FavPID.Checked);
         }
 
+        // Issue 15: with four favourites, unticking one and ticking another keeps the new one
+        // after close and reopen.
+        [Fact]
+        public void UserManagement_FavouriteSwapAtTheLimitSurvivesReopen()
+        {
+            var f = TestSupport.Open("M400");
+            var eeprom = Cfg(f, f.user2FavPID).eeprom;
+            byte[] ids = { 1, 3, 11, 26 };   // measurement, set points, PID, iMonitor
+            for (int i = 0; i < 4; i++)
+                CUpdateBuffer.SetNvmemValue(eeprom, i, ids[i]);
+            foreach (var box in new[] { f.user2FavMeasurement, f.user2FavSetpoint, f.user2FavPID, f.user2FavMonitor })
+                Cfg(f, box).SetUI();
+
+            f.user2FavMonitor.Checked = false;
+            f.user2FavAoutputs.Checked = true;
+            TestSupport.Close(f);
+
+            TestSupport.StaticField(typeof(TabForm1), "m_Instance").SetValue(null, null);
+            TestSupport.StaticField(typeof(CUpdateBuffer), "m_Instance").SetValue(null, null);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            f = TabForm1.GetInstance();
+            Assert.True(f.user2FavAoutputs.Checked);
+            Assert.False(f.user2FavMonitor.Checked);
+            Assert.Equal(4, f.user2CheckedFavoriteMenus);
+        }
+
+        // Issue 15: user 2's Reset box counts towards the limit of four, as every other box does.
+        [Fact]
+        public void UserManagement_User2ResetFavouriteCountsTowardsTheLimit()
+        {
+            var f = TestSupport.Open("M400");
+            foreach (var box in new[] { f.user2FavMeasurement, f.user2FavSetpoint, f.user2FavPID, f.user2FavMonitor, f.user2FavReset })
+                box.Checked = true;
+            Assert.False(f.user2FavReset.Checked);
+            Assert.Equal("4", f.user2FavSelected.Text);
+        }
+
         [Fact]
         public void CalEdit_Cond2eSlope()
         {
