@@ -689,6 +689,9 @@ namespace M4002WG2TCTDll.M4002WG2
                     unuserCheckedFavoriteMenus--;
             }
             unuserFavSelected.Text = unuserCheckedFavoriteMenus.ToString();
+            // The image follows each click, so a slot freed by an untick is free for the next
+            // tick whatever the order the boxes are saved in at close.
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
 
         }
 
@@ -715,6 +718,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     adminCheckedFavoriteMenus--;
             }
             adminFavSelected.Text = adminCheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
 
         private void user1FavMonitor_CheckedChanged(object sender, EventArgs e)
@@ -741,6 +745,7 @@ namespace M4002WG2TCTDll.M4002WG2
             }
 
             user1FavSelected.Text = user1CheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
 
         private void user2FavMonitor_CheckedChanged(object sender, EventArgs e)
@@ -766,6 +771,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     user2CheckedFavoriteMenus--;
             }
             user2FavSelected.Text = user2CheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
 
         private void user3FavMonitor_CheckedChanged(object sender, EventArgs e)
@@ -791,6 +797,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     user3CheckedFavoriteMenus--;
             }
             user3FavSelected.Text = user3CheckedFavoriteMenus.ToString();
+            if (!OnLoading) m_UI_DATA[checkBox].SaveUI();
         }
     }
 }
