@@ -170,12 +170,13 @@ namespace M4002WG2TCTDll.M4002WG2
         }
 
         /// <summary>
-        /// dataId is a boxed field id of any of the three tables.
+        /// dataId is a boxed field id of any of the three tables. Text for a field of several
+        /// INT8U bytes is stored as its string.
         /// </summary>
         public static void SetNvmemValue(BOARDINDEX boardIdx, object dataId, int index, object value)
         {
             S_NVMEM_DATA_RES res = Model.GetInstance().GetNvmemDataRes(dataId);
-            SetValue(boardIdx, res, Address(boardIdx, res, index), false, value);
+            SetValue(boardIdx, res, Address(boardIdx, res, index), value is string && res.DataType == DATATYPE.INT8U && res.Length > 1, value);
         }
 
         private static int Address(BOARDINDEX boardIdx, S_NVMEM_DATA_RES res, int index)

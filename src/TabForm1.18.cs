@@ -703,6 +703,7 @@ namespace M4002WG2TCTDll.M4002WG2
         private void tabControlECTransmitter_Selecting(object sender, TabControlCancelEventArgs e)
         {
             if (OnLoading) return;
+            ECTransmitter_SaveUI();
             ECTransmitter_SetUI();
         }
 

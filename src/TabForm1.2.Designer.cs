@@ -842,8 +842,18 @@ namespace M4002WG2TCTDll.M4002WG2
             // 
             this.cbxFlowProgram.FormattingEnabled = true;
             this.cbxFlowProgram.Items.AddRange(new object[] {
-            "Off",
-            "On"});
+            "SERVICE",
+            "CLEAN",
+            "MEASURE",
+            "CAL_1_CONTINUE",
+            "CAL_1_SHORT",
+            "CAL_2_CONTINUE",
+            "CAL_2_SHORT",
+            "PARKING",
+            "USER1",
+            "USER2",
+            "RINSE",
+            "START_UP"});
             this.cbxFlowProgram.Location = new System.Drawing.Point(252, 74);
             this.cbxFlowProgram.Name = "cbxFlowProgram";
             this.cbxFlowProgram.Size = new System.Drawing.Size(143, 29);

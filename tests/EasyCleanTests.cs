@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -188,6 +189,46 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             f.cbxMode.SelectedIndex = 0;
             Assert.False(f.fixedintervalfrm.Visible);
             Assert.False(f.weeklyfrm.Visible);
+        }
+
+        // A choice in a combo without a handler of its own is kept when the user switches sub-tab.
+        [Fact]
+        public void SubTabSwitchKeepsTheChoiceShown()
+        {
+            var f = TestSupport.Open("M400");
+            f.tabControl1.SelectedTab = f.tabPage22;
+            f.tabControl4.SelectedTab = f.tabPage29;
+            f.cal1presetphfrm.cbxpHCal1Stability.SelectedIndex = 1;
+
+            f.tabControl4.SelectedTab = f.tabPage30;
+            f.tabControl4.SelectedTab = f.tabPage29;
+
+            Assert.Equal("Medium", f.cal1presetphfrm.cbxpHCal1Stability.Text);
+            Assert.Equal(2, Convert.ToInt32(CUpdateBuffer.GetNvmemValue(f.cal1presetphfrm.m_UI_DATA[f.cal1presetphfrm.cbxpHCal1Stability].eeprom)));
+        }
+
+        // Installation: the typed manual-control password is stored as its string.
+        [Fact]
+        public void ManualControlPasswordIsStored()
+        {
+            var f = TestSupport.Open("M400");
+            f.textControlPwd.Text = "1234";
+            Assert.Empty(TestSupport.Messages(() => TestSupport.Raise(f.textControlPwd, "Leave")));
+
+            Assert.Equal("1234", f.textControlPwd.Text);
+            Assert.Equal("1234", CUpdateBuffer.GetNvmemValue(f.m_UI_DATA[f.textControlPwd].eeprom));
+        }
+
+        // Program Flow: the box lists every flow program in E_EC_PROGRAM_FLOW_INDEX order; the last can be chosen.
+        [Fact]
+        public void EveryFlowProgramCanBeChosen()
+        {
+            var f = TestSupport.Open("EC500");
+            Assert.Equal(new object[] { "SERVICE", "CLEAN", "MEASURE", "CAL_1_CONTINUE", "CAL_1_SHORT", "CAL_2_CONTINUE",
+                "CAL_2_SHORT", "PARKING", "USER1", "USER2", "RINSE", "START_UP" }, f.cbxFlowProgram.Items.Cast<object>());
+
+            f.cbxFlowProgram.SelectedIndex = 11;
+            Assert.Equal(E_EC_PROGRAM_FLOW_INDEX.E_ECPROGIDX_START_UP, TabForm1.m_ProgramIndex);
         }
     }
 }

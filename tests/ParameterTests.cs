@@ -206,5 +206,17 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
 
             Assert.False(f.U1AccessCalMeter.Checked);
         }
+
+        // Parameter / O2: on an O2 sensor, process pressure "Edit" makes its value box editable.
+        [Fact]
+        public void O2ProcessPressureEditEnablesItsValue()
+        {
+            var f = TestSupport.Open("M400");
+            TestSupport.Messages(() => Select(f.chan1ISMfrm.comboCh1SensorType, "O2hi"));
+
+            Assert.Equal("Edit", f.ch1ProcPressure.Text);
+            Assert.True(f.m_UI_DATA[f.ch1ProcEdit].Enable);
+            Assert.True(f.ch1ProcEdit.Enabled);
+        }
     }
 }

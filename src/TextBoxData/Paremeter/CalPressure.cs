@@ -188,6 +188,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.Paremeter
                     return;
                 }
 
+                data.Enable = true;
                 float temp = 0f;
                 object content;
 
