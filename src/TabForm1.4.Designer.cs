@@ -636,6 +636,7 @@ namespace M4002WG2TCTDll.M4002WG2
             this.user2FavUser.Text = "User Management";
             this.user2FavUser.UseVisualStyleBackColor = true;
             this.user2FavUser.Visible = false;
+            this.user2FavUser.CheckedChanged += new System.EventHandler(this.user2FavMonitor_CheckedChanged);
             // 
             // user2FavPID
             // 
