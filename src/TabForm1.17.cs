@@ -21,8 +21,11 @@ namespace M4002WG2TCTDll.M4002WG2
 
             S_NVMEM_DATA_RES res = c.eeprom.res;
             bool checkRange = (res != null) && (res.Checkrangeflag == Model.CHECKRANGE_NEED);
-            // A whole-number field takes a whole number only: its SaveUI would drop "2.5" unseen.
-            bool whole = (res == null) || (res.DataType != DATATYPE.INT8U && res.DataType != DATATYPE.INT16U && res.DataType != DATATYPE.INT32U) || UInt32.TryParse(t.Text.Trim(), out _);
+            // A whole-number field takes only a whole number that its bytes hold: its SaveUI would
+            // drop "2.5" or 70000 (in two bytes) unseen.
+            ulong max = (res == null) ? 0 : (res.DataType == DATATYPE.INT8U) ? Byte.MaxValue : (res.DataType == DATATYPE.INT16U) ? UInt16.MaxValue
+                      : (res.DataType == DATATYPE.INT32U) ? UInt32.MaxValue : 0;
+            bool whole = (max == 0) || (UInt64.TryParse(t.Text.Trim(), out ulong u) && u <= max);
 
             try
             {
