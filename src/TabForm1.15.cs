@@ -526,12 +526,13 @@ namespace M4002WG2TCTDll.M4002WG2
 
         /// <summary>
         /// Checking a box puts its menu id into the user's first free slot (0); unchecking frees
-        /// its slot. The other slots keep their ids.
+        /// its slot, also for a box the code has disabled and unchecked (a shortcut whose access
+        /// area was taken away never stays selected). The other slots keep their ids.
         /// </summary>
         private static void SaveUI_FavoriteCheckBox(CfgData data)
         {
             CheckBox ctrl = (CheckBox)data.ui.ctrl;
-            if (!data.Enable)
+            if (!data.Enable && ctrl.Checked)
                 return;
             byte menuId = Opts.ConvertT<byte>(data.ui.reserve);
             int slot = FavoriteSlot(data, menuId);

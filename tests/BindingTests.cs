@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -206,6 +207,22 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
                 box.Checked = true;
             Assert.False(f.user2FavReset.Checked);
             Assert.Equal("4", f.user2FavSelected.Text);
+        }
+
+        // A shortcut that the code unticks when its access area is taken away leaves its slot.
+        [Fact]
+        public void UserManagement_FavouriteOfARemovedAccessAreaLeavesItsSlot()
+        {
+            var f = TestSupport.Open("M400");
+            var eeprom = Cfg(f, f.user1FavMonitor).eeprom;
+            f.user1ID.Text = "USER1";
+            f.U1AccessWizard.Checked = true;
+            f.U1AccessISM.Checked = true;
+            f.user1FavMonitor.Checked = true;
+            Assert.Contains((byte)26, Enumerable.Range(0, 4).Select(i => Convert.ToByte(CUpdateBuffer.GetNvmemValue(eeprom, i))));
+
+            f.U1AccessISM.Checked = false;
+            Assert.DoesNotContain((byte)26, Enumerable.Range(0, 4).Select(i => Convert.ToByte(CUpdateBuffer.GetNvmemValue(eeprom, i))));
         }
 
         [Fact]
