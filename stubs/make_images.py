@@ -3,12 +3,14 @@
 
 The transmitter is a device and is not rebuilt here: its memory is a file. The program
 (CUpdateBuffer) loads the main-board image from the file named "MAIN" (Model.g_BoardFileName_) in
-its working directory and writes it back there when the window closes. This script writes two
+its working directory and writes it back there when the window closes. This script writes three
 such images from its own constants only:
 
-  stubs/M400/MAIN    M400 2H Type2 ISM (part number 30655904), main-board software V002,
-                     channel 1 ISM pH
-  stubs/EC500/MAIN   EC500 ST NONEX (part number 30900558) with a few program steps
+  stubs/M400/MAIN         M400 2H Type2 ISM (part number 30655904), main-board software V002,
+                          channel 1 ISM pH
+  stubs/M400-analog/MAIN  M400 2H Type2 without ISM (part number 30655902), otherwise as the
+                          M400 image, channel 1 analog 2-electrode conductivity
+  stubs/EC500/MAIN        EC500 ST NONEX (part number 30900558) with a few program steps
 
 Rerun: python3 stubs/make_images.py   (from anywhere; it writes next to itself)
 
@@ -32,21 +34,31 @@ MAINBOARD_SW_VER = (0, 0x6A, 12)
 MAINBOARD_HW_VER = (0, 0x76, 12)
 SLAVEBOARD1_SN = (0, 0x82, 17)
 SLAVEBOARD1_PN = (0, 0x93, 11)
+USER_ID = (4, 0, 9)                 # 4 user records of 22 bytes (admin, users 1..3): ID,
+USER_PW = (4, 9, 9)                 # password
+USER_RECORD = 22
 CHAN_DESC = (5, 0, 7)
 CHAN_SENSOR = (5, 8, 1)             # [0] analog type, [1] ISM type (channel 1)
 MEAS_UNIT = (5, 19, 1)              # [0..7] units of measurements M_01..M_08 of channel 1
 MEAS_UNIT_RANGE_FACTOR = (5, 27, 1)
 CHANNEL_ATTRIBUTE = (5, 51, 1)      # [0] channel 1: 0 analog, 1 ISM
-PH_IP = (6, 4, 4)
+PH_IP = (6, 4, 4)                   # [0] analog, [1] ISM (also PH_STC_TEMP)
 PH_STC_TEMP = (6, 20, 4)
 O2OPT_SAMPLERATE = (6, 88, 1)
+OPTO2_CIP_TEMP = (6, 94, 4)
+OPTO2_SIP_TEMP = (6, 98, 4)
+PH_CIP_TEMP = (7, 2, 4)
+PH_SIP_TEMP = (7, 8, 4)
 CONC_TEMPPOINTNUM = (7, 31, 1)
 CONC_CONCPOINTNUM = (7, 32, 1)
 PH_CIP_DURATION_TIME = (7, 174, 2)
 PH_SIP_DURATION_TIME = (7, 176, 2)
+TEMPCFG_SOURCE = (8, 0, 1)
 TEMPCFG_TEMPVAL = (8, 1, 4)
-COND_LINEAR_20_COEF = (10, 8, 4)
+COND_LINEAR_20_COEF = (10, 8, 4)    # [0..3] analog M_01..M_04, [4..7] ISM
 COND_LINEAR_25_COEF = (10, 40, 4)
+COND_1W_CIP_TEMP = (10, 100, 4)
+COND_1W_SIP_TEMP = (10, 106, 4)
 COND_1W_CIP_DURATION_TIME = (10, 110, 2)
 COND_1W_SIP_DURATION_TIME = (10, 112, 2)
 CLEAN_HOLD_TIME = (11, 23, 2)
@@ -56,6 +68,8 @@ WINTERMONTH = (11, 55, 1)
 WINTERDAY = (11, 56, 1)
 TIMESHIFT = (11, 57, 1)
 TAG = (11, 25, 13)
+O2_CIP_TEMP = (13, 80, 4)
+O2_SIP_TEMP = (13, 86, 4)
 O2_CIP_DURATION_TIME = (13, 134, 2)
 O2_SIP_DURATION_TIME = (13, 136, 2)
 AOUT_FIXED_VALUE = (14, 8, 4)       # [0..1] per analog output
@@ -65,12 +79,20 @@ AOUT_MID_VALUE = (14, 34, 4)
 AOUT_MAX1_VALUE = (14, 42, 4)
 SP_HIGH_VALUE = (14, 66, 4)         # [0..5] per setpoint
 SP_LOW_VALUE = (14, 90, 4)
+EC_PH_CAL1PT_UNIT = (16, 0, 1)      # presets: [0] analog, [1] ISM
+EC_PH_CAL1PT_STABILITY = (16, 4, 1)
 EC_PH_CAL1PT_BUF1 = (16, 8, 4)
+EC_PH_CAL2PT_UNIT = (16, 16, 1)
+EC_PH_CAL2PT_STABILITY = (16, 20, 1)
 EC_PH_CAL2PT_BUF1 = (16, 24, 4)
 EC_PH_CAL2PT_BUF2 = (16, 32, 4)
 EC_O2_CAL1PT_STABILITY = (16, 44, 1)
 EC_O2_CAL1PT_BUF1 = (16, 46, 4)
-EC_FIXED_INTERVAL_PROG_INTERVAL = (16, 76, 4)
+EC_MANUAL_CTRL_PASSWORD = (16, 65, 5)
+EC_FIXED_INTERVAL_PROG_TYPE = (16, 73, 1)      # [0..2]
+EC_FIXED_INTERVAL_PROG_INTERVAL = (16, 76, 4)  # [0..2]
+EC_PREDICT_MAINT_PROG_TYPE = (16, 89, 1)
+EC_WEEK_PROG_TYPE = (17, 12, 1)       # [0..20]
 EC_WEEK_PROG_INTERVAL = (17, 138, 4)  # [0..20]
 CHAN_SENSOR_SN = (64, 0, 16)
 CHAN_SENSOR_MOD_NAME = (64, 16, 17)
@@ -105,8 +127,16 @@ PROGRAM_MEAS_SHORT = 4
 STEP_SERVICE, STEP_MEAS, STEP_CLEANER, STEP_RINSE_WATER = 1, 2, 3, 4
 STEP_MEAS_DURATION, STEP_END = 10, 16
 
-# Units (E_MEASUNITINDEX)
-UNIT_NONE, UNIT_oC, UNIT_PH, UNIT_Volts, UNIT_DLI = 0, 7, 21, 22, 26
+# Units (E_MEASUNITINDEX), sensor types (E_SENSOR_TYPE), temperature source Fixed (TSource)
+UNIT_NONE, UNIT_OHMcm, UNIT_SPERcm, UNIT_oC, UNIT_oF = 0, 2, 3, 7, 8
+UNIT_PH, UNIT_Volts, UNIT_DLI = 21, 22, 26
+SENSOR_TYPE_COND2_1W = 7
+TSOURCE_FIXED = 4
+
+# Calibration unit pH and stability Low (E_CalUnitIndex, pHStabilty); program types Clean and
+# Cal 1point (E_EC_PROGRAMTYPE)
+CALUNIT_PH, STABILITY_LOW = 1, 1
+PROGTYPE_CLEAN, PROGTYPE_CAL1POINT = 1, 3
 
 
 def addr(field, index=0):
@@ -114,8 +144,8 @@ def addr(field, index=0):
     return page * PAGE_SIZE + start + index * length
 
 
-def put_str(img, field, text):
-    a, length = addr(field), field[2]
+def put_str(img, field, text, index=0, stride=0):
+    a, length = addr(field) + index * stride, field[2]
     data = text.encode("ascii")[:length - 1]
     img[a:a + length] = data + bytes(length - len(data))
 
@@ -170,6 +200,10 @@ def m400():
     put_str(img, MAINBOARD_HW_VER, "1.0")
     put_str(img, SLAVEBOARD1_SN, "SB00000000001234")
     put_str(img, SLAVEBOARD1_PN, "30655991")
+    for u, (uid, pw) in enumerate((("ADMIN", "00000000"), ("USER1", "00000001"), ("USER2", "00000002"),
+                                   ("---", "00000000"))):
+        put_str(img, USER_ID, uid, u, USER_RECORD)
+        put_str(img, USER_PW, pw, u, USER_RECORD)
     put_str(img, CHAN_DESC, "CHAN_1")
     put_u8(img, CHANNEL_ATTRIBUTE, 1, 0)          # channel 1 ISM
     put_u8(img, CHAN_SENSOR, 0, 0)                # analog type: pH
@@ -180,17 +214,24 @@ def m400():
                                      (UNIT_PH, 3), (UNIT_oC, 3), (UNIT_Volts, 0), (UNIT_DLI, 3)]):
         put_u8(img, MEAS_UNIT, unit, i)
         put_u8(img, MEAS_UNIT_RANGE_FACTOR, rng, i)
-    put_f32(img, PH_IP, 7.0)
-    put_f32(img, PH_STC_TEMP, 25.0)
+    for i in range(2):
+        put_f32(img, PH_IP, 7.0, i)
+        put_f32(img, PH_STC_TEMP, 25.0, i)
     put_u8(img, O2OPT_SAMPLERATE, 1)
     put_u8(img, CONC_TEMPPOINTNUM, 2)
     put_u8(img, CONC_CONCPOINTNUM, 2)
     for f in (PH_CIP_DURATION_TIME, PH_SIP_DURATION_TIME, COND_1W_CIP_DURATION_TIME,
               COND_1W_SIP_DURATION_TIME, O2_CIP_DURATION_TIME, O2_SIP_DURATION_TIME):
         put_u16(img, f, 5)
+    for cip, sip in ((PH_CIP_TEMP, PH_SIP_TEMP), (COND_1W_CIP_TEMP, COND_1W_SIP_TEMP),
+                     (O2_CIP_TEMP, O2_SIP_TEMP), (OPTO2_CIP_TEMP, OPTO2_SIP_TEMP)):
+        put_f32(img, cip, 80.0)                     # CIP 30..100, SIP 90..150 and above CIP
+        put_f32(img, sip, 121.0)
+    put_u8(img, TEMPCFG_SOURCE, TSOURCE_FIXED)
     put_f32(img, TEMPCFG_TEMPVAL, 25.0)
-    put_f32(img, COND_LINEAR_20_COEF, 2.0)
-    put_f32(img, COND_LINEAR_25_COEF, 2.0)
+    for i in range(8):
+        put_f32(img, COND_LINEAR_20_COEF, 2.0, i)
+        put_f32(img, COND_LINEAR_25_COEF, 2.0, i)
     put_u16(img, CLEAN_HOLD_TIME, 20)
     for f, value in ((SUMMERMONTH, 3), (SUMMERDAY, 29), (WINTERMONTH, 10), (WINTERDAY, 25), (TIMESHIFT, 2)):
         put_u8(img, f, value)
@@ -205,16 +246,41 @@ def m400():
         put_f32(img, SP_HIGH_VALUE, 10.0, i)
         put_f32(img, SP_LOW_VALUE, 4.0, i)
     for i in range(2):                              # [0] analog, [1] ISM
+        put_u8(img, EC_PH_CAL1PT_UNIT, CALUNIT_PH, i)
+        put_u8(img, EC_PH_CAL1PT_STABILITY, STABILITY_LOW, i)
+        put_u8(img, EC_PH_CAL2PT_UNIT, CALUNIT_PH, i)
+        put_u8(img, EC_PH_CAL2PT_STABILITY, STABILITY_LOW, i)
         put_f32(img, EC_PH_CAL1PT_BUF1, 7.0, i)
         put_f32(img, EC_PH_CAL2PT_BUF1, 4.0, i)
         put_f32(img, EC_PH_CAL2PT_BUF2, 7.0, i)
         put_u8(img, EC_O2_CAL1PT_STABILITY, 1, i)
         put_f32(img, EC_O2_CAL1PT_BUF1, 100.0, i)
-    put_f32(img, EC_FIXED_INTERVAL_PROG_INTERVAL, 24.0)
+    put_str(img, EC_MANUAL_CTRL_PASSWORD, "5678")
+    for i in range(3):
+        put_u8(img, EC_FIXED_INTERVAL_PROG_TYPE, PROGTYPE_CLEAN, i)
+        put_f32(img, EC_FIXED_INTERVAL_PROG_INTERVAL, 24.0, i)
+    put_u8(img, EC_PREDICT_MAINT_PROG_TYPE, PROGTYPE_CAL1POINT)
     for i in range(21):
+        put_u8(img, EC_WEEK_PROG_TYPE, PROGTYPE_CLEAN, i)
         put_f32(img, EC_WEEK_PROG_INTERVAL, 1.0, i)
     put_str(img, CHAN_SENSOR_SN, "1234567890")
     put_str(img, CHAN_SENSOR_MOD_NAME, "InPro3250i")
+    seal(img)
+    return img
+
+
+def m400_analog():
+    """The M400 image as the model without ISM: channel 1 analog, 2-electrode conductivity."""
+    img = m400()
+    put_str(img, TRANSMITTER_PN, "30655902")
+    put_u8(img, CHANNEL_ATTRIBUTE, 0, 0)          # channel 1 analog
+    put_u8(img, CHAN_SENSOR, SENSOR_TYPE_COND2_1W, 0)
+    # Units and range factors of M_01..M_04, as the analog page offers them for this sensor.
+    for i, (unit, rng) in enumerate([(UNIT_SPERcm, 0), (UNIT_oC, 3), (UNIT_OHMcm, 0), (UNIT_oF, 3)]):
+        put_u8(img, MEAS_UNIT, unit, i)
+        put_u8(img, MEAS_UNIT_RANGE_FACTOR, rng, i)
+    put_str(img, CHAN_SENSOR_SN, "")
+    put_str(img, CHAN_SENSOR_MOD_NAME, "")
     seal(img)
     return img
 
@@ -251,7 +317,7 @@ def ec500():
 
 def main():
     here = os.path.dirname(os.path.abspath(__file__))
-    for folder, img in (("M400", m400()), ("EC500", ec500())):
+    for folder, img in (("M400", m400()), ("M400-analog", m400_analog()), ("EC500", ec500())):
         os.makedirs(os.path.join(here, folder), exist_ok=True)
         with open(os.path.join(here, folder, "MAIN"), "wb") as f:
             f.write(img)

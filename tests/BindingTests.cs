@@ -173,10 +173,9 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         [Fact]
         public void CalEdit_Cond2eSlope()
         {
-            var f = TestSupport.Open("M400");
-            // Channel 1 analog with a 2-electrode conductivity sensor enables the box.
-            CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, E_NVMEM_M_FS_ID.ID_FS_CHANNEL_ATTRIBUTE, 0, (byte)E_CHANNEL_ATTR.CHANATTR_ANALOG);
-            CUpdateBuffer.SetNvmemValue(BOARDINDEX.BOARDINDEX_MAIN, E_NVMEM_M_FS_ID.ID_FS_CHAN_SENSOR, 0, (byte)E_SENSOR_TYPE.SENSOR_TYPE_COND2_1W);
+            // The analog image's channel 1 (analog, 2-electrode conductivity) enables the box.
+            var f = TestSupport.Open("M400-analog");
+            Assert.True(f.Analog1Cond2eSlope.Enabled);
             Place(f, f.Analog1Cond2eSlope, 1.5f);
             Assert.Equal(1.5f, float.Parse(f.Analog1Cond2eSlope.Text));
             f.Analog1Cond2eSlope.Text = "2";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -78,11 +79,11 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         }
 
         // Job 2: every binding writes back what it loaded, so closing an unchanged window leaves
-        // each page's data as it was, on both models.
+        // each page's data as it was, on each image.
         [Fact]
         public void ClosingWithoutChangesKeepsTheImage()
         {
-            foreach (var model in new[] { "M400", "EC500" })
+            foreach (var model in new[] { "M400", "M400-analog", "EC500" })
             {
                 var f = TestSupport.Open(model);
                 string file = Path.Combine(TestSupport.Dir, "MAIN");
@@ -92,6 +93,39 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
                 for (int i = 0; i < before.Length; i++)
                     if (i % 256 < 254)
                         Assert.True(before[i] == after[i], model + ": byte " + i);
+            }
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (var d in All(c)) yield return d;
+            }
+        }
+
+        // Issue 12: on each image, after start, every enabled combo of the model's tabs shows a
+        // stored item and every enabled text box can be left unchanged without a message. Not
+        // checked: Custom Key (no list), the EC500 program and pump selectors, the hidden channel
+        // 2 hold pin, and the EC500 daylight saving boxes, whose main-board fields lie on the
+        // controller image's Custom2 program page.
+        [Fact]
+        public void EveryEnabledBoxShowsAStoredValueItAccepts()
+        {
+            var skip = new[] { "customtype", "cbxFlowProgram", "cbxMAPump", "ch2DinHold", "sMonth", "sDay", "wMonth", "wDay" };
+            foreach (var image in new[] { "M400", "M400-analog", "EC500" })
+            {
+                var f = TestSupport.Open(image);
+                foreach (TabPage page in f.tabControl1.TabPages)
+                    foreach (var c in All(page))
+                    {
+                        if (!c.Enabled || Array.IndexOf(skip, c.Name) >= 0) continue;
+                        if (c is ComboBox)
+                            Assert.True(((ComboBox)c).SelectedIndex >= 0, image + ": " + c.Name);
+                        if (c is TextBox)
+                            Assert.True(TestSupport.Messages(() => TestSupport.Raise(c, "Leave")).Count == 0, image + ": " + c.Name);
+                    }
             }
         }
 
