@@ -752,13 +752,15 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			chan1Analogfrm.comboCh1SensorType.SelectedIndex = -1;
 
-			c.SaveUI();
-			UpdateUI(c.priority + 1);
-
+			// The group is enabled before the refresh: a box in a disabled group reads as
+			// disabled, and TSource.SetUI_ComboBox fills only an enabled box.
 			if (rBCh1Analog.Checked == true)
 			{
 				channelTempSource.Enabled = true;
 			}
+
+			c.SaveUI();
+			UpdateUI(c.priority + 1);
 		}
 
 		private void ChannelName_KeyPress(object sender, KeyPressEventArgs e)

@@ -50,6 +50,19 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             return items;
         }
 
+        // Issue 16, point 4: switching ISM -> Analog shows the temperature source the image holds
+        // and enables the temperature value only for the Fixed source.
+        [Fact]
+        public void AnalogModeShowsTheStoredTemperatureSource()
+        {
+            var f = TestSupport.Open("M400-analog");
+            f.rBCh1ISM.Checked = true;
+            CUpdateBuffer.SetNvmemValue(f.m_UI_DATA[f.ch1TSource].eeprom, (byte)0);
+            f.rBCh1Analog.Checked = true;
+            Assert.Equal("Auto", f.ch1TSource.SelectedItem);
+            Assert.False(f.ch1TValue.Enabled);
+        }
+
         // Job 4: a measurement unit and a sensor type chosen on the channel page are stored, and
         // the range boxes are refilled for them.
         [Fact]
