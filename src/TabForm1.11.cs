@@ -9,30 +9,33 @@ namespace M4002WG2TCTDll.M4002WG2
 {
     public partial class TabForm1 : Form
     {
-        private void sp3RelayH_TextChanged(object sender, EventArgs e)
+        /// <summary>
+        /// The hysteresis box of a setpoint (sp1RelayH to sp6RelayH), checked against the unit of
+        /// the setpoint's measurement and its value boxes.
+        /// </summary>
+        private void SetpointHysteresisChanged(TextBox txtbox1, ComboBox spSig, ComboBox spMeas, TextBox spV, TextBox spV2, TextBox spOutsideLow, TextBox spOutsideHigh)
         {
-            TextBox txtbox1 = (TextBox)sender;
             CfgData pCfg1 = m_UI_DATA[txtbox1];
             try
             {
                 // A non-numeric entry, or measurement index 0, jumps to the catch, which restores
                 // the stored value. The measurement list is shifted by one when it is converted to
                 // E_MEAID below.
-                if (!Helper.NumberChecker(txtbox1.Text) || sp3Meas.SelectedIndex == 0) throw new Exception();
+                if (!Helper.NumberChecker(txtbox1.Text) || spMeas.SelectedIndex == 0) throw new Exception();
                 
-                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)sp3sig.SelectedIndex, (E_MEAID)(sp3Meas.SelectedIndex - 1));
+                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)spSig.SelectedIndex, (E_MEAID)(spMeas.SelectedIndex - 1));
                 double minValue = 0;
                 double maxValue = 100.0;
                 // Only these units get limits derived from the setpoint. Every other unit keeps
                 // the default range of 0 to 100.
                 if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
                 {
-                    // With a low setpoint (sp3v), hysteresis cannot exceed the distance from the
+                    // With a low setpoint (spV), hysteresis cannot exceed the distance from the
                     // setpoint to the unit maximum. Example: a unit maximum of 130 and a setpoint
                     // of 100 give an upper bound of 30.
-                    if (sp3v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp3v.Text);
-                    else if (sp3v2.Enabled) maxValue = double.Parse(sp3v2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    else if (sp3BOutsideLow.Enabled || sp3BOutsideHIgh.Enabled)
+                    if (spV.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(spV.Text);
+                    else if (spV2.Enabled) maxValue = double.Parse(spV2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
+                    else if (spOutsideLow.Enabled || spOutsideHigh.Enabled)
                     {
                         maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit];
                         minValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
@@ -63,127 +66,21 @@ namespace M4002WG2TCTDll.M4002WG2
             // The caret goes back to the end, because rewriting the text moves it to the start.
             txtbox1.Select(txtbox1.TextLength, 0);
         }
+        private void sp3RelayH_TextChanged(object sender, EventArgs e)
+        {
+            SetpointHysteresisChanged((TextBox)sender, sp3sig, sp3Meas, sp3v, sp3v2, sp3BOutsideLow, sp3BOutsideHIgh);
+        }
         private void sp4RelayH_TextChanged(object sender, EventArgs e)
         {
-            TextBox txtbox1 = (TextBox)sender;
-            CfgData pCfg1 = m_UI_DATA[txtbox1];
-            try
-            {
-                // The rules are the same as in sp3RelayH_TextChanged, applied to the sp4 controls.
-                if (!Helper.NumberChecker(txtbox1.Text) || sp4Meas.SelectedIndex == 0) throw new Exception();
-
-                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)sp4sig.SelectedIndex, (E_MEAID)(sp4Meas.SelectedIndex - 1));
-                double minValue = 0;
-                double maxValue = 100.0;
-                if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
-                {
-                    if (sp4v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp4v.Text);
-                    else if (sp4v2.Enabled) maxValue = double.Parse(sp4v2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    else if (sp4BOutsideLow.Enabled || sp4BOutsideHIgh.Enabled)
-                    {
-                        maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit];
-                        minValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    }
-
-                }
-                double val = double.Parse(txtbox1.Text);
-                if (val < minValue || val > maxValue)
-                {
-                    if (!OnLoading)
-                    {
-                        MessageBox.Show(strInputErrorPrefix + minValue.ToString() + " - " + maxValue.ToString(), "Input Error ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        throw new Exception("Value is out of range");
-                    }
-                }
-                pCfg1.SaveUI();
-            }
-            catch (Exception)
-            {
-                pCfg1.SetUI();
-            }
-            txtbox1.Select(txtbox1.TextLength, 0);
+            SetpointHysteresisChanged((TextBox)sender, sp4sig, sp4Meas, sp4v, sp4v2, sp4BOutsideLow, sp4BOutsideHIgh);
         }
         private void sp5RelayH_TextChanged(object sender, EventArgs e)
         {
-            TextBox txtbox1 = (TextBox)sender;
-            CfgData pCfg1 = m_UI_DATA[txtbox1];
-            try
-            {
-                // The rules are the same as in sp3RelayH_TextChanged, applied to the sp5 controls.
-                if (!Helper.NumberChecker(txtbox1.Text) || sp5Meas.SelectedIndex == 0) throw new Exception();
-
-                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)sp5sig.SelectedIndex, (E_MEAID)(sp5Meas.SelectedIndex - 1));
-                double minValue = 0;
-                double maxValue = 100.0;
-                
-                if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
-                {
-                    if (sp5v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp5v.Text);
-                    else if (sp5v2.Enabled) maxValue = double.Parse(sp5v2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    else if (sp5BOutsideLow.Enabled || sp5BOutsideHIgh.Enabled)
-                    {
-                        maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit];
-                        minValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    }
-
-                }
-                double val = double.Parse(txtbox1.Text);
-                if (val < minValue || val > maxValue)
-                {
-                    if (!OnLoading)
-                    {
-                        MessageBox.Show(strInputErrorPrefix + minValue.ToString() + " - " + maxValue.ToString(), "Input Error ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        throw new Exception("Value is out of range");
-                    }
-                }
-                pCfg1.SaveUI();
-            }
-            catch (Exception)
-            {
-                pCfg1.SetUI();
-            }
-            txtbox1.Select(txtbox1.TextLength, 0);
+            SetpointHysteresisChanged((TextBox)sender, sp5sig, sp5Meas, sp5v, sp5v2, sp5BOutsideLow, sp5BOutsideHIgh);
         }
         private void sp6RelayH_TextChanged(object sender, EventArgs e)
         {
-            TextBox txtbox1 = (TextBox)sender;
-            CfgData pCfg1 = m_UI_DATA[txtbox1];
-            try
-            {
-                // The rules are the same as in sp3RelayH_TextChanged, applied to the sp6 controls.
-                if (!Helper.NumberChecker(txtbox1.Text) || sp6Meas.SelectedIndex == 0) throw new Exception();
-
-                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)sp6sig.SelectedIndex, (E_MEAID)(sp6Meas.SelectedIndex - 1));
-                double minValue = 0;
-                double maxValue = 100.0;
-
-                if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
-                {
-                    if (sp6v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp6v.Text);
-                    else if (sp6v2.Enabled) maxValue = double.Parse(sp6v2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    else if (sp6BOutsideLow.Enabled || sp6BOutsideHIgh.Enabled)
-                    {
-                        maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit];
-                        minValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    }
-
-                }
-                double val = double.Parse(txtbox1.Text);
-                if (val < minValue || val > maxValue)
-                {
-                    if (!OnLoading)
-                    {
-                        MessageBox.Show(strInputErrorPrefix + minValue.ToString() + " - " + maxValue.ToString(), "Input Error ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        throw new Exception("Value is out of range");
-                    }
-                }
-                pCfg1.SaveUI();
-            }
-            catch (Exception)
-            {
-                pCfg1.SetUI();
-            }
-            txtbox1.Select(txtbox1.TextLength, 0);
+            SetpointHysteresisChanged((TextBox)sender, sp6sig, sp6Meas, sp6v, sp6v2, sp6BOutsideLow, sp6BOutsideHIgh);
         }
 
         private void pid1RPLR1_EnabledChanged(object sender, EventArgs e)

@@ -368,86 +368,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
         private void sp1RelayH_TextChanged(object sender, EventArgs e)
         {
-            TextBox txtbox1 = (TextBox)sender;
-            CfgData pCfg1 = m_UI_DATA[txtbox1];
-            try
-            {
-                // The rules are the same as in sp3RelayH_TextChanged, applied to the sp1 controls.
-                if (!Helper.NumberChecker(txtbox1.Text) || sp1Meas.SelectedIndex == 0) throw new Exception();
-
-                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)sp1sig.SelectedIndex, (E_MEAID)(sp1Meas.SelectedIndex - 1));
-                double minValue = 0;
-                double maxValue = 100.0;
-
-                if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
-                {
-                    if (sp1v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp1v.Text);
-                    else if (sp1v2.Enabled) maxValue = double.Parse(sp1v2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    else if (sp1BOutsideLow.Enabled || sp1BOutsideHIgh.Enabled)
-                    {
-                        maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit];
-                        minValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    }
-
-                }
-                double val = double.Parse(txtbox1.Text);
-                if (val < minValue || val > maxValue)
-                {
-                    if (!OnLoading)
-                    {
-                        MessageBox.Show(strInputErrorPrefix + minValue.ToString() + " - " + maxValue.ToString(), "Input Error ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        throw new Exception("Value is out of range");
-                    }
-                }
-                pCfg1.SaveUI();
-            }
-            catch (Exception)
-            {
-                pCfg1.SetUI();
-            }
-            txtbox1.Select(txtbox1.TextLength, 0);
+            SetpointHysteresisChanged((TextBox)sender, sp1sig, sp1Meas, sp1v, sp1v2, sp1BOutsideLow, sp1BOutsideHIgh);
         }
 
         private void sp2RelayH_TextChanged(object sender, EventArgs e)
         {
-            TextBox txtbox1 = (TextBox)sender;
-            CfgData pCfg1 = m_UI_DATA[txtbox1];
-            try
-            {
-                // The rules are the same as in sp3RelayH_TextChanged, applied to the sp2 controls.
-                if (!Helper.NumberChecker(txtbox1.Text) || sp2Meas.SelectedIndex == 0) throw new Exception();
-
-                E_MEASUNITINDEX unit = CUpdateBuffer.GetCurrentMeas((SLAVEBOARD)sp2sig.SelectedIndex, (E_MEAID)(sp2Meas.SelectedIndex - 1));
-                double minValue = 0;
-                double maxValue = 100.0;
-
-                if (unit == E_MEASUNITINDEX.UNIT_oC || unit == E_MEASUNITINDEX.UNIT_oF || unit == E_MEASUNITINDEX.UNIT_PH || unit == E_MEASUNITINDEX.UNIT_Volts)
-                {
-                    if (sp2v.Enabled) maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit] - double.Parse(sp2v.Text);
-                    else if (sp2v2.Enabled) maxValue = double.Parse(sp2v2.Text) - TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    else if (sp2BOutsideLow.Enabled || sp2BOutsideHIgh.Enabled)
-                    {
-                        maxValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MaxIniVal[unit];
-                        minValue = TextBoxData.SetpointRelay.ValueCheck.ConfigData_Unit_MinIniVal[unit];
-                    }
-
-                }
-                double val = double.Parse(txtbox1.Text);
-                if (val < minValue || val > maxValue)
-                {
-                    if (!OnLoading)
-                    {
-                        MessageBox.Show(strInputErrorPrefix + minValue.ToString() + " - " + maxValue.ToString(), "Input Error ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        throw new Exception("Value is out of range");
-                    }
-                }
-                pCfg1.SaveUI();
-            }
-            catch (Exception)
-            {
-                pCfg1.SetUI();
-            }
-            txtbox1.Select(txtbox1.TextLength, 0);
+            SetpointHysteresisChanged((TextBox)sender, sp2sig, sp2Meas, sp2v, sp2v2, sp2BOutsideLow, sp2BOutsideHIgh);
         }
 
         private void sp1sig_SelectedIndexChanged(object sender, EventArgs e)
