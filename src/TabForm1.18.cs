@@ -400,54 +400,11 @@ namespace M4002WG2TCTDll.M4002WG2
             }
 
             cfgData.SaveUI();
-            // Index 0 is "Off" and hides every field below Control.
-            if (comboBox.SelectedIndex == 0)
-            {
-                label107.Visible = false;
-                eclabel101.Visible = false;
-                eclabel99.Visible = false;
-                eclabel96.Visible = false;
-
-                textAuxMedium.Visible = false;
-                cbxAuxMonitoring.Visible = false;
-                textAuxSetpoint.Visible = false;
-                textAuxDeviation.Visible = false;
-                label97.Visible = false;
-                label95.Visible = false;
-            }
-            else
-            {
-                label107.Visible = true;
-                textAuxMedium.Visible = true;
-
-                // Monitoring is offered only for sensor type index 0.
-                if (cbxSensorType.SelectedIndex == 0)
-                {
-                    eclabel101.Visible = true;
-                    cbxAuxMonitoring.Visible = true;
-
-                    if (cbxAuxMonitoring.SelectedIndex != 0)
-                    {
-                        eclabel99.Visible = true;
-                        eclabel96.Visible = true;
-                        textAuxSetpoint.Visible = true;
-                        textAuxDeviation.Visible = true;
-                        label97.Visible = true;
-                        label95.Visible = true;
-                    }
-                }
-                else
-                {
-                    eclabel101.Visible = false;
-                    cbxAuxMonitoring.Visible = false;
-                    eclabel99.Visible = false;
-                    eclabel96.Visible = false;
-                    textAuxSetpoint.Visible = false;
-                    textAuxDeviation.Visible = false;
-                    label97.Visible = false;
-                    label95.Visible = false;
-                }
-            }
+            // Index 0 is "Off" and hides every field below Control. Monitoring is offered only for
+            // sensor type index 0.
+            label107.Visible = comboBox.SelectedIndex != 0;
+            textAuxMedium.Visible = comboBox.SelectedIndex != 0;
+            SetAuxMonitorCtrlVisible(comboBox.SelectedIndex != 0 && cbxSensorType.SelectedIndex == 0);
         }
 
         private void cbxAuxMonitoring_SelectedIndexChanged(object sender, EventArgs e)
