@@ -479,19 +479,10 @@ namespace M4002WG2TCTDll.M4002WG2
             }
         }
 
+        // The character rule of the user passwords (Password_KeyPress).
         private void Medium_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox textBox = (TextBox)sender;
-            if (0x08 == e.KeyChar)
-            {//backspace
-                return;
-            }
-            if (!Helper.IsValidChar(e.KeyChar))
-            {
-                MessageBox.Show(message_translation["Message15"], strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                e.Handled = true;
-                return;
-            }
+            Password_KeyPress(sender, e);
         }
 
         private void Medium_Leave(object sender, EventArgs e)
@@ -787,39 +778,16 @@ namespace M4002WG2TCTDll.M4002WG2
             ECRangeTextBox_Leave((TextBox)sender);
         }
 
+        // The manual-control password follows the rules of the user passwords.
         private void ECPassword_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox textBox = (TextBox)sender;
-            if (8 == e.KeyChar)     // Keypress is backspace.
-            {
-                return;
-            }
-            if (!Helper.IsValidChar(e.KeyChar))
-            {
-                MessageBox.Show(message_translation["Message15"], strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                e.Handled = true;
-                return;
-            }
+            Password_KeyPress(sender, e);
         }
 
+        // An empty password is refused and the stored one restored, as in Password_TextChanged.
         private void ECPassword_Leave(object sender, EventArgs e)
         {
-            TextBox textBox = (TextBox)sender;
-            CfgData cfgData = m_UI_DATA[textBox];
-            try
-            {
-                // An empty password is refused and the stored one restored.
-                if (textBox.Text.Length == 0) throw new Exception();
-                if (!OnLoading)
-                {
-                    cfgData.SaveUI();
-                }
-            }
-            catch (Exception)
-            {
-                cfgData.SetUI();
-                MessageBox.Show(message_translation["Message94"], strInputErrorPDlgTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
+            Password_TextChanged(sender, e);
         }
     }
 }
