@@ -158,7 +158,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MEAS_CUSTOMFILTER_POINT, 4));
             DataBind(data);
 
-            data = new CfgData5(new UICtrl_TextBox(
+            data = new CfgData7(new UICtrl_TextBox(
                 ch1m2FP),
                 new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MEAS_CUSTOMFILTER_POINT, 5));
             DataBind(data);
