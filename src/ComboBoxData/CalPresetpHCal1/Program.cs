@@ -75,6 +75,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPresetpHCal1
             if (TabForm1.pHSensors.Contains(chSensors.Value))
             {
                 byte progVal = Opts.ConvertT<byte>(Index2Value_pH[box.SelectedIndex]);
+                Helper.CalPresetpHProgramIndex = progVal;
             }
             else
             {
