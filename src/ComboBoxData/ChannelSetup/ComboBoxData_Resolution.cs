@@ -309,15 +309,15 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
             if (channelForm.slave == SLAVEBOARD.SLAVE1)
             {
                 slaveBommmon = SLAVEBOARD.SLAVE2;
-                // The rBCh2ISM radio being checked maps to ANALOG here. The bit value written
+                // The rBCh2ISM radio being checked maps to ISM here. The bit value written
                 // depends on that mapping.
-                chanAtt = ((RadioButton)TabForm1.GetInstance().m_UI_DATA[TabForm1.GetInstance().rBCh2ISM].ui.ctrl).Checked ? E_CHANNEL_ATTR.CHANATTR_ANALOG : E_CHANNEL_ATTR.CHANATTR_ISM;
+                chanAtt = ((RadioButton)TabForm1.GetInstance().m_UI_DATA[TabForm1.GetInstance().rBCh2ISM].ui.ctrl).Checked ? E_CHANNEL_ATTR.CHANATTR_ISM : E_CHANNEL_ATTR.CHANATTR_ANALOG;
                         
             }
             else if (channelForm.slave == SLAVEBOARD.SLAVE2)
             {
                 slaveBommmon = SLAVEBOARD.SLAVE1;
-                chanAtt = ((RadioButton)TabForm1.GetInstance().m_UI_DATA[TabForm1.GetInstance().rBCh1ISM].ui.ctrl).Checked ? E_CHANNEL_ATTR.CHANATTR_ANALOG : E_CHANNEL_ATTR.CHANATTR_ISM;
+                chanAtt = ((RadioButton)TabForm1.GetInstance().m_UI_DATA[TabForm1.GetInstance().rBCh1ISM].ui.ctrl).Checked ? E_CHANNEL_ATTR.CHANATTR_ISM : E_CHANNEL_ATTR.CHANATTR_ANALOG;
                        
             }
             byte val = Opts.ConvertT<byte>(Index2Value[cbb.SelectedIndex]);
