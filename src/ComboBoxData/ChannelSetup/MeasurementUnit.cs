@@ -1475,7 +1475,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup {
                 // The lookup scans the whole dictionary, so if several keys share one display
                 // text, the last match wins. If nothing matches, MeasUnitByte stays 0 and 0 is
                 // written.
-                if ((ChanType == 0) || (ChanType == 0)) {    //pH,phPNa
+                if ((ChanType == 0) || (chan_sensor.Value == E_SENSOR_TYPE.SENSOR_TYPE_PHPNA)) {    //pH,phPNa
                     foreach (var unit in Unit.g_pHpNaUnitDict) {
                         sk = unit.Key;
                         if (unit.Value == MeasUnit) {
