@@ -162,9 +162,9 @@ namespace M4002WG2TCTDll.M4002WG2
 
         public static bool NumberChecker(string text)
         {
-            // The pattern is not anchored, so any text containing a digit anywhere passes, e.g.
-            // "abc5" or "1.2.3".
-            Regex regex = new Regex("(\\-?\\d+\\.?\\d*)");
+            // The pattern is anchored, so the whole text must be a single number, e.g.
+            // "-5" or "1.25".
+            Regex regex = new Regex("^(\\-?\\d+\\.?\\d*)\\z");
             Match match = regex.Match(text);
             if (match.Success)
             {
