@@ -48,7 +48,7 @@ namespace M4002WG2TCTDll.M4002WG2.LabelData.System
             //! Set the value to UI from Buffer
             string str = (string)CUpdateBuffer.GetNvmemValue(data.eeprom);
 
-            ui.Text = items[str];
+            ui.Text = items.ContainsKey(str) ? items[str] : str;
             // If str held a display name, it is mapped back to its code. With a stored code
             // nothing matches and str stays as it is.
             foreach (KeyValuePair<string, string> it in items)
