@@ -128,11 +128,16 @@ namespace M4002WG2TCTDll
                     if (_isInSetUI)
                         return;
 
-                    // If ui.SetUI throws, this flag stays true, so every later SetUI call on this
-                    // object returns without doing anything.
+                    // The flag is cleared even if ui.SetUI throws, so later calls still run.
                     _isInSetUI = true;
-                    ui.SetUI(this);
-                    _isInSetUI = false;
+                    try
+                    {
+                        ui.SetUI(this);
+                    }
+                    finally
+                    {
+                        _isInSetUI = false;
+                    }
                 }
                 catch (Exception)
                 {
@@ -172,14 +177,14 @@ namespace M4002WG2TCTDll
                     return true;
                 if (Model.CHECKRANGE_NEED == eeprom.res.Checkrangeflag)
                 {
-                    // float.Parse uses the current culture and throws on text that is not a
-                    // number, so such text reaches the caller as an exception, not as false. Both
+                    // float.TryParse uses the current culture; text that is not a number is
+                    // treated as invalid and returns false. Both
                     // ends of the range are inclusive: with Minval 0 and Maxval 100, "100" passes
                     // and "100.5" fails.
-                    float valf = float.Parse(str);
-                    bool is_valid = valf >= eeprom.res.Minval && valf <= eeprom.res.Maxval;
-                    // The message box appears only when asked for and only on a range failure; a
-                    // character-check failure returns false with no message.
+                    float valf;
+                    bool is_valid = float.TryParse(str, out valf) && valf >= eeprom.res.Minval && valf <= eeprom.res.Maxval;
+                    // The message box appears only when asked for and only on a number or range
+                    // failure; a character-check failure returns false with no message.
                     if (showmsg && !is_valid)
                         MessageBox.Show(TabForm1.strInputErrorPrefix + eeprom.res.Minval.ToString() + " - " + eeprom.res.Maxval.ToString(), TabForm1.strInputErrorPDlgTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     return is_valid;
