@@ -284,9 +284,9 @@ namespace M4002WG2TCTDll
                         data.Enable = false;
                         return;
                     }
-                    // When channel 2 exists, the field is handed to Opts.SaveUI_TextBox. This path
+                    // When channel 2 exists, the field is handed to Opts.SetUI_TextBox. This path
                     // does not set data.Enable itself.
-                    Opts.SaveUI_TextBox(data);
+                    Opts.SetUI_TextBox(data);
                 }
 
                 public static void SaveUI_TextBox(CfgData data)
