@@ -210,6 +210,7 @@ namespace M4002WG2TCTDll.M4002WG2
       else
       {
         ch1HoldDin = 0;
+        cfgData.SaveUI();
       }
 
       // DI1State and DI2State can only be edited while a hold function uses input 1 or 2. Both are
@@ -250,6 +251,7 @@ namespace M4002WG2TCTDll.M4002WG2
       else
       {
         ch2HoldDin = 0;
+        cfgData.SaveUI();
       }
 
       m_UI_DATA[DI1State].Enable = m_UI_DATA[DI2State].Enable = false;
