@@ -495,7 +495,9 @@ namespace M4002WG2TCTDll.M4002WG2
             {
                 return;
             }
-            else if ((Regex.Match(ctrl.Text + e.KeyChar, @"(\-?\d+\.?\d*)").Success))
+            // The text with the new character must be the start of a number, so "-" and "-1" pass
+            // on the way to "-12.5" and "5a" does not.
+            else if ((Regex.Match(ctrl.Text + e.KeyChar, @"^(\-?\d*\.?\d*)$").Success))
             {
                 e.Handled = false;
                 return;
