@@ -681,12 +681,12 @@ namespace M4002WG2TCTDll.M4002WG2
             // Guards against re-entry, since SetUI and the message box can trigger Leave again.
             if (data.IsInEvent)
                 return;
-            data.IsInEvent = true;
 
-            // These early returns leave IsInEvent set to true, so later Leave events on this box
-            // return at once.
+            // The flag is set after these early returns, so a Leave without a selection does not
+            // block the later ones.
             if (a1sig.SelectedIndex < 0) return;
             if (a1Measure.SelectedIndex < 0) return;            
+            data.IsInEvent = true;
             try
             {
                 if (!Helper.NumberChecker(tb.Text)) { throw new Exception(); }
