@@ -19,12 +19,11 @@ namespace M4002WG2TCTDll.M4002WG2
 			// this handler from running inside itself.
 			if (c.IsInEvent)
 				return;
-			c.IsInEvent = true;
-
 			if (this.a2sig.SelectedIndex < 0)
 				return;
 			if (this.a2Measure.SelectedIndex < 0)
 				return;
+			c.IsInEvent = true;
 
 			// Any failure in this block, including a non-numeric entry or a parse error on a
 			// sibling box, goes to the catch, which puts back the last saved value.
@@ -94,12 +93,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			if (c.IsInEvent)
 				return;
-			c.IsInEvent = true;
 
 			if (this.a1sig.SelectedIndex < 0)
 				return;
 			if (this.a1Measure.SelectedIndex < 0)
 				return;
+			c.IsInEvent = true;
 
 			try
 			{
@@ -152,12 +151,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			if (c.IsInEvent)
 				return;
-			c.IsInEvent = true;
 
 			if (this.a2sig.SelectedIndex < 0)
 				return;
 			if (this.a2Measure.SelectedIndex < 0)
 				return;
+			c.IsInEvent = true;
 
 			try
 			{
@@ -273,12 +272,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			if (c.IsInEvent)
 				return;
-			c.IsInEvent = true;
 
 			if (this.a1sig.SelectedIndex < 0)
 				return;
 			if (this.a1Measure.SelectedIndex < 0)
 				return;
+			c.IsInEvent = true;
 
 			try
 			{
@@ -340,12 +339,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
 			if (c.IsInEvent)
 				return;
-			c.IsInEvent = true;
 
 			if (this.a2sig.SelectedIndex < 0)
 				return;
 			if (this.a2Measure.SelectedIndex < 0)
 				return;
+			c.IsInEvent = true;
 
 			try
 			{
@@ -435,6 +434,9 @@ namespace M4002WG2TCTDll.M4002WG2
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
 
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
+
 			float val = 0;
 			try
 			{
@@ -487,6 +489,9 @@ namespace M4002WG2TCTDll.M4002WG2
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
 
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
+
 			float val = 0;
 			try
 			{
@@ -536,6 +541,9 @@ namespace M4002WG2TCTDll.M4002WG2
 		{
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
+
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
 
 			float val = 0;
 			try
@@ -587,6 +595,9 @@ namespace M4002WG2TCTDll.M4002WG2
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
 
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
+
 			float val = 0;
 			try
 			{
@@ -637,6 +648,9 @@ namespace M4002WG2TCTDll.M4002WG2
 		{
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
+
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
 
 			float val = 0;
 			try
