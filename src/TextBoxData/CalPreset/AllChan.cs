@@ -49,8 +49,8 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.CalPreset
                 return;
             }
 
-            //! Save the value from UI to Buffer
-            Opts.SaveUI_TextBox(data);
+            //! Load the value from Buffer to UI
+            Opts.SetUI_TextBox(data);
         }
 
         public static void SaveUI_TextBox(CfgData data)
