@@ -57,7 +57,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.ECTransmitter
                 data.Enable = false;
                 return;
             }
-            Opts.SaveUI_TextBox(data);
+            Opts.SetUI_TextBox(data);
         }
 
         public static void SaveUI_TextBox(CfgData data)
