@@ -89,7 +89,7 @@ namespace M4002WG2TCTDll.M4002WG2.TextBoxData.Paremeter
                         // Above 9999 in stored units, the masked text is replaced by a
                         // five-decimal double rendering. For example, 10000 stored with ratio 1
                         // prints as "10000.00000".
-                        if (Convert.ToSingle(strVal) * unit > 9999f)
+                        if (strVal.Length > 0 && Convert.ToSingle(strVal) * unit > 9999f)
                         {
                             double valTwo = Opts.ConvertT<double>(eepVal);
                             valTwo = valTwo / unit;
