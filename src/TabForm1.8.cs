@@ -747,12 +747,12 @@ namespace M4002WG2TCTDll.M4002WG2
             // Guards against re-entry, since SetUI and the message box can trigger Leave again.
             if (data.IsInEvent)
                 return;
-            data.IsInEvent = true;
 
-            // These early returns leave IsInEvent set to true, so later Leave events on this box
-            // return at once.
+            // The flag is set after these early returns, so a Leave without a selection does not
+            // block the later ones.
             if (a2sig.SelectedIndex < 0) return;
             if (a2Measure.SelectedIndex < 0) return;
+            data.IsInEvent = true;
             try
             {
                 if (!Helper.NumberChecker(tb.Text)) { throw new Exception(); }
@@ -823,12 +823,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
             if (data.IsInEvent)
                 return;
-            data.IsInEvent = true;
 
             // Unlike min and max, the mid point also needs a channel and a measurement actually
             // selected, since index 0 is excluded.
             if (a1sig.SelectedIndex < 1) return;
             if (a1Measure.SelectedIndex < 1) return;
+            data.IsInEvent = true;
             try
             {
                 if (!Helper.NumberChecker(tb.Text)) { throw new Exception(); }
@@ -879,12 +879,12 @@ namespace M4002WG2TCTDll.M4002WG2
 
             if (data.IsInEvent)
                 return;
-            data.IsInEvent = true;
 
             // The mid point needs a channel and a measurement actually selected, since index 0 is
             // excluded.
             if (a2sig.SelectedIndex < 1) return;
             if (a2Measure.SelectedIndex < 1) return;
+            data.IsInEvent = true;
             try
             {
                 if (!Helper.NumberChecker(tb.Text)) { throw new Exception(); }
@@ -946,11 +946,11 @@ namespace M4002WG2TCTDll.M4002WG2
 
             if (data.IsInEvent) return;
 
-            data.IsInEvent = true;
-            // These early returns leave IsInEvent set to true, so later Leave events on this box
-            // return at once.
+            // The flag is set after these early returns, so a Leave without a selection does not
+            // block the later ones.
             if (a1sig.SelectedIndex < 0) return;
             if (a1Measure.SelectedIndex < 0) return;
+            data.IsInEvent = true;
 
             try
             {
