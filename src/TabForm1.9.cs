@@ -407,6 +407,9 @@ namespace M4002WG2TCTDll.M4002WG2
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
 
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
+
 			float val = 0;
 			try
 			{
@@ -464,6 +467,9 @@ namespace M4002WG2TCTDll.M4002WG2
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
 
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
+
 			float val = 0;
 			try
 			{
@@ -516,6 +522,9 @@ namespace M4002WG2TCTDll.M4002WG2
 		{
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
+
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
 
 			float val = 0;
 			try
@@ -570,6 +579,9 @@ namespace M4002WG2TCTDll.M4002WG2
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
 
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
+
 			float val = 0;
 			try
 			{
@@ -622,6 +634,9 @@ namespace M4002WG2TCTDll.M4002WG2
 		{
 			TextBox t = (TextBox)sender;
 			CfgData c = m_UI_DATA[t];
+
+			if (t.Text.Length == 0 || t.Text == "-")
+				return;
 
 			float val = 0;
 			try
