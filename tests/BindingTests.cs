@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -79,6 +80,23 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             f.ch1TValue.Text = "30";
             Cfg(f, f.ch1TValue).SaveUI();
             Assert.Equal(30f, Convert.ToSingle(Stored(f, f.ch1TValue)));
+        }
+
+        [Fact]
+        public void ChannelSetup_TemperatureValueKeysFormANumber()
+        {
+            var f = TestSupport.Open("M400");
+            f.ch1TValue.Text = "";
+            Assert.False(KeyRefused(f.ch1TValue, '-'));
+            f.ch1TValue.Text = "5";
+            Assert.True(KeyRefused(f.ch1TValue, 'a'));
+        }
+
+        static bool KeyRefused(TextBox box, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            TestSupport.Messages(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e }));
+            return e.Handled;
         }
 
         [Fact]
@@ -236,6 +254,19 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             f.Analog1Cond2eSlope.Text = "2";
             Cfg(f, f.Analog1Cond2eSlope).SaveUI();
             Assert.Equal(2f, Convert.ToSingle(Stored(f, f.Analog1Cond2eSlope)));
+        }
+
+        [Fact]
+        public void CalEdit_NegativeOffsetIsTypedWithoutAnError()
+        {
+            var f = TestSupport.Open("M400-analog");
+            var messages = TestSupport.Messages(() =>
+            {
+                f.Analog1Cond2eOffset.Text = "-";
+                f.Analog1Cond2eOffset.Text = "-5";
+            });
+            Assert.Empty(messages);
+            Assert.Equal(-5f, Convert.ToSingle(Stored(f, f.Analog1Cond2eOffset)));
         }
 
         [Fact]

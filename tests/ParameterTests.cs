@@ -218,6 +218,21 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.True(f.a1fixedvalue.Enabled);
         }
 
+        // A limit box left while its output has no measurement still checks the next entry.
+        [Fact]
+        public void OutputLimitLeftWithoutMeasurementStillChecksLaterEntries()
+        {
+            var f = TestSupport.Open("M400");
+            int measure = f.a1Measure.SelectedIndex;
+            string shown = f.a1min.Text;
+            TestSupport.Messages(() => f.a1Measure.SelectedIndex = -1);
+            TestSupport.Messages(() => TestSupport.Raise(f.a1min, "Leave"));
+            TestSupport.Messages(() => f.a1Measure.SelectedIndex = measure);
+            f.a1min.Text = "abc";
+            TestSupport.Messages(() => TestSupport.Raise(f.a1min, "Leave"));
+            Assert.Equal(shown, f.a1min.Text);
+        }
+
         // Issue 14: an output switched off and on again gets back the limit boxes of its type.
         [Fact]
         public void OutputSwitchedBackOnEnablesLimitsOfItsType()
