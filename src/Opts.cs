@@ -1,280 +1,323 @@
+using System;
+using System.Collections;
 using System.Windows.Forms;
 
 namespace M4002WG2TCTDll.M4002WG2
 {
 	/// <summary>
-	/// Links one device memory field (res) to the board it lives on and to an extra offset that is
-	/// added per sensor, user or relay.
+	/// The load and save handlers that move values between form controls and the cached device
+	/// memory.
 	/// </summary>
-	public class NVMem
+	public struct Opts
 	{
-		public readonly S_NVMEM_DATA_RES res;
-		public readonly BOARDINDEX boardIdx;
-        public readonly bool isString;
+		public static Model Product = Model.GetInstance();
 
-        public NVMemOffset offset;
+		//Converter
+		public static T CastT<T>(object input)
+		{
+			// A plain unboxing cast, so the boxed type must match T exactly, unlike ConvertT.
+			return (T)input;
+		}
+
+		public static T ConvertT<T>(object input)
+		{
+			return (T)Convert.ChangeType(input, typeof(T));
+		}
+
+		public static T GetInstance<T>(String type)
+		{
+			return (T)Activator.CreateInstance(Type.GetType(type));
+		}
+
 		/// <summary>
-		/// With no fsid, res stays null and offset stays null; the Set handlers skip an entry whose
-		/// res is null.
+		/// lhs picks the comparison type and rhs is converted to it, so byte 1 equals int 1. A type
+		/// not listed gives false, and a null lhs throws.
 		/// </summary>
-		public NVMem()
+		public static bool CompareObj(object lhs, object rhs)
 		{
-			res = null;
-			boardIdx = BOARDINDEX.BOARDINDEX_MAIN;
-            isString = false;
+			if (typeof(byte) == lhs.GetType())
+				return ConvertT<byte>(lhs) == ConvertT<byte>(rhs);
+			else if (typeof(ushort) == lhs.GetType())
+				return ConvertT<ushort>(lhs) == ConvertT<ushort>(rhs);
+			else if (typeof(uint) == lhs.GetType())
+				return ConvertT<uint>(lhs) == ConvertT<uint>(rhs);
+			else if (typeof(short) == lhs.GetType())
+				return ConvertT<short>(lhs) == ConvertT<short>(rhs);
+			else if (typeof(int) == lhs.GetType())
+				return ConvertT<int>(lhs) == ConvertT<int>(rhs);
+			else if (typeof(float) == lhs.GetType())
+				return ConvertT<float>(lhs) == ConvertT<float>(rhs);
+			else if (typeof(string) == lhs.GetType())
+				return ConvertT<string>(lhs) == ConvertT<string>(rhs);
+			return false;
 		}
-
-        public NVMem(object fsid, BOARDINDEX board, bool _isString)
+		// Empty function for nothing to do.
+		public static void Empty(CfgData data) { }
+		/// <summary>
+		/// reserve must be a Type with static "items" and "Index2Value" fields; list positions map
+		/// to stored values one to one.
+		/// </summary>
+		public static void SetUI_ComboBox(CfgData data)
 		{
-			// res is null when the model has no entry for fsid; the Set handlers treat that as
-			// nothing to show.
-			res = Model.GetInstance().GetNvmemDataRes(fsid);
-			offset = new NVMemOffset();
-			boardIdx = board;
-            isString = _isString;
+			if (data.eeprom == null || data.eeprom.res == null)
+				return;
+			var ctrl = (ComboBox)data.ui.ctrl;
+			ctrl.Visible = data.Visible;
+			ctrl.Enabled = data.Enable;
+			var items = (object[])((Type)data.ui.reserve).GetField("items").GetValue(null);
+			TabForm1.ComboBoxAddRange(ctrl, items);
+
+			var val = CUpdateBuffer.GetNvmemValue(data.eeprom);
+			var i2v = CastT<ArrayList>(((Type)data.ui.reserve).GetField("Index2Value").GetValue(null));
+			// When no entry matches the stored value, the selection is left as it was.
+			for (int i = 0; i < i2v.Count; ++i)
+			{
+				if (CompareObj(i2v[i], val))
+				{
+					ctrl.SelectedIndex = i;
+					break;
+				}
+			}
 		}
 		/// <summary>
-		/// The two-argument constructor runs first and sets a zero offset, which is then replaced
-		/// here.
+		/// Skipped when disabled or when nothing is selected. The mapped value is always written as
+		/// a byte, whatever the field width.
 		/// </summary>
-		public NVMem(object fsid, BOARDINDEX board, NVMemOffset _offset): this(fsid, board, false)
+		public static void SaveUI_ComboBox(CfgData data)
 		{
-			offset = _offset;
+			var ctrl = (ComboBox)data.ui.ctrl;
+			if (!data.Enable || ctrl.SelectedIndex == -1)
+				return;
+			var val = ConvertT<byte>(ConvertT<ArrayList>(((Type)data.ui.reserve).GetField("Index2Value").GetValue(null))[ctrl.SelectedIndex]);
+			CUpdateBuffer.SetNvmemValue(data.eeprom, val);
 		}
-        public NVMem(object fsid, BOARDINDEX board, NVMemOffset _offset, bool _isString)
-            : this(fsid, board, _isString)
-        {
-            offset = _offset;
-        }
-    }
+		public static void SetUI_TextBox(CfgData data)
+		{
+			if (data.eeprom == null || data.eeprom.res == null)
+				return;
+			try
+			{
+				var ctrl = (TextBox)data.ui.ctrl;
+				ctrl.Visible = data.Visible;
+				var val = CUpdateBuffer.GetNvmemValue(data.eeprom);
+				// Floats are formatted with Helper.DigitMask; an empty result shows "0" so the box
+				// is never blank.
+				if (val.GetType() == typeof(float))
+				{
+					var str = ConvertT<float>(val).ToString(Helper.DigitMask);
+					ctrl.Text = str.Length == 0 ? "0" : str;
+				}
+				else
+					ctrl.Text = val.ToString();
+			}
+			catch (Exception e)
+			{
+			}
+		}
+		/// <summary>
+		/// String fields keep their spaces, while numeric input is trimmed. Empty numeric input
+		/// leaves memory unchanged, and a parse error is swallowed, so bad input is ignored without
+		/// notice.
+		/// </summary>
+		public static void SaveUI_TextBox(CfgData data)
+		{
+			var ctrl = (TextBox)data.ui.ctrl;
+			if (!data.Enable) return;
+			string items;
+			if (data.eeprom.isString)
+				items = ctrl.Text;
+			else
+				items = ctrl.Text.Trim();
 
-	// 设备参数设置
-	public class MainNVMem : NVMem
-	{
-		public MainNVMem(object fsid) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, false) {}
-        public MainNVMem(object fsid, int _offset) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, new NVMemOffset(_offset), false) { }
-        public MainNVMem(object fsid, NVMemOffset _offset) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, _offset, false) { }
-        public MainNVMem(object fsid, bool isString) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, isString) { }
-        public MainNVMem(object fsid, int _offset, bool isString) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, new NVMemOffset(_offset), isString) { }
-        
-    }
+			try
+			{
+				if (data.eeprom.isString)
+				{
+					CUpdateBuffer.SetNvmemValue(data.eeprom, items);
+				}
+				else
+				{
+					if (items.Length == 0) return;
 
-    // 下位机配置
-    public class ControlNVMem : NVMem
-    {
-        public ControlNVMem(object fsid) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, false) { }
-        public ControlNVMem(object fsid, int _offset) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, new NVMemOffset(_offset), false) { }
-        public ControlNVMem(object fsid, NVMemOffset _offset) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, _offset, false) { }
-        public ControlNVMem(object fsid, bool isString) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, isString) { }
-        public ControlNVMem(object fsid, int _offset, bool isString) : base(fsid, BOARDINDEX.BOARDINDEX_MAIN, new NVMemOffset(_offset), isString) { }
-    }
+					if (data.eeprom.res.DataType == DATATYPE.INT8U)
+					{
+						byte val = byte.Parse(items);
+						CUpdateBuffer.SetNvmemValue(data.eeprom, val);
+					}
+					else if (data.eeprom.res.DataType == DATATYPE.INT32U)
+					{
+						uint val = uint.Parse(items);
+						CUpdateBuffer.SetNvmemValue(data.eeprom, val);
+					}
+					else if (data.eeprom.res.DataType == DATATYPE.FP32)
+					{
+						float val = float.Parse(items);
+						CUpdateBuffer.SetNvmemValue(data.eeprom, val);
+					}
+					else if (data.eeprom.res.DataType == DATATYPE.INT16U)
+					{
+						ushort val = ushort.Parse(items);
+						CUpdateBuffer.SetNvmemValue(data.eeprom, val);
+					}
+				}
+			}
+			catch (Exception e)
+			{
+			}
+		}
+		public static void SetUI_RadioButton(CfgData data)
+		{
+			if (data.eeprom == null || data.eeprom.res == null)
+				return;
+			try
+			{
+				var ctrl = (RadioButton)data.ui.ctrl;
+				ctrl.Visible = data.Visible;
+				// Unboxed as byte, so this handler only works for one-byte fields; any other type
+				// throws and is caught.
+				var items = (byte)CUpdateBuffer.GetNvmemValue(data.eeprom);
+				ctrl.Checked = (byte)data.ui.reserve == items;
+			}
+			catch (Exception e)
+			{
+				var name = data.ui.ctrl.Name;
+			}
+		}
+		/// <summary>
+		/// Only the checked button writes its value; a button that is unchecked never clears the
+		/// field.
+		/// </summary>
+		public static void SaveUI_RadioButton(CfgData data)
+		{
+			var ctrl = (RadioButton)data.ui.ctrl;
+			if (!data.Enable) return;
+			if (ctrl.Checked)
+				CUpdateBuffer.SetNvmemValue(data.eeprom, (byte)data.ui.reserve);
+		}
+		public static void SetUI_CheckBox(CfgData data)
+		{
+			if (data.eeprom == null || data.eeprom.res == null)
+				return;
+			try
+			{
+				var ctrl = (CheckBox)data.ui.ctrl;
+				ctrl.Visible = data.Visible;
+				var items = ConvertT<uint>(CUpdateBuffer.GetNvmemValue(data.eeprom));
+				// reserve is a bit mask; the box is checked when any of its bits is set in the
+				// stored value.
+				ctrl.Checked = (((uint)data.ui.reserve & items) != 0);
+			}
+			catch (Exception e)
+			{
+			}
+		}
 
-    // 频段和传感器组合情况下地址偏移
-    public class NVMemOffset
-	{
-        public int _offset;
-        public virtual int value
-        {
-            get { return _offset; }
-            set { _offset = value; }
-        }
+		/// <summary>
+		/// Read, change, write: only the mask bits change and all other bits of the field keep
+		/// their values. The mask is converted to the width of the field.
+		/// </summary>
+		public static void SaveUI_CheckBox(CfgData data)
+		{
+			var ctrl = (CheckBox)data.ui.ctrl;
+			var name = ctrl.Name;
+			if (!data.Enable) return;
+			if (data.eeprom.res.DataType == DATATYPE.INT8U)
+			{
+				var items = ConvertT<byte>(CUpdateBuffer.GetNvmemValue(data.eeprom));
+				var RefData = ConvertT<byte>(data.ui.reserve);
+				if (ctrl.Checked)
+					items |= RefData;
+				else
+					items &= (byte)~RefData;
+				CUpdateBuffer.SetNvmemValue(data.eeprom, items);
+			}
+			else if (data.eeprom.res.DataType == DATATYPE.INT16U)
+			{
+				var items = ConvertT<ushort>(CUpdateBuffer.GetNvmemValue(data.eeprom));
+				var RefData = ConvertT<ushort>(data.ui.reserve);
+				if (ctrl.Checked)
+					items |= RefData;
+				else
+					items &= (ushort)~RefData;
+				CUpdateBuffer.SetNvmemValue(data.eeprom, items);
+			}
+			else if (data.eeprom.res.DataType == DATATYPE.INT32U)
+			{
+				var items = ConvertT<uint>(CUpdateBuffer.GetNvmemValue(data.eeprom));
+				var RefData = ConvertT<uint>(data.ui.reserve);
+				if (ctrl.Checked)
+					items |= RefData;
+				else
+					items &= ~RefData;
+				CUpdateBuffer.SetNvmemValue(data.eeprom, items);
+			}
+		}
 
-        public NVMemOffset()
-        {
-            _offset = 0;
-        }
+		public static void SetUI_Label(CfgData data)
+		{
+			if (data.eeprom == null || data.eeprom.res == null)
+				return;
 
-        public NVMemOffset(int ofs)
-        {
-            _offset = ofs;
-        }
-    }
+			var ctrl = (Label)data.ui.ctrl;
+			ctrl.Visible = data.Visible;
+			var items = CUpdateBuffer.GetNvmemValue(data.eeprom);
+			ctrl.Text = items.ToString();
+		}
 
-    public class NVMemOffset_Meas : NVMemOffset
-    {
-        public readonly SLAVEBOARD slave;
-        public readonly E_MEAID meaid;
-        public override int value
-        {
-            get
-            {
-                // Slave 1 uses slots 0 to 7 and the other slave 8 and up, plus the measurement id;
-                // for example SLAVE2 with id 3 gives 11. The result is also cached in _offset.
-                return _offset = (slave == SLAVEBOARD.SLAVE1 ? 0 : 8) + (int)meaid;
-            }
-        }
+		public static void SaveUI_Label(CfgData data)
+		{
+		}
 
-        public NVMemOffset_Meas(SLAVEBOARD _slave, E_MEAID _meaid)
-        {
-            slave = _slave;
-            meaid = _meaid;
-        }
-    }
+		public static void SetUI_Panel(CfgData data)
+		{
+		}
 
-    public class NVMemOffset_Paremeter : NVMemOffset
-    {
-        public readonly SLAVEBOARD slave;
-        public override int value
-        {
-            get
-            {
-                // Two slots per board and one more when the current sensor type key is not 0; for
-                // example SLAVE2 with a nonzero key gives 3. It is read again from the current
-                // sensor each time.
-                return _offset = (slave == SLAVEBOARD.SLAVE1 ? 0 : 2) + ((int)CUpdateBuffer.GetCurrentSensorType(slave).Key == 0 ? 0 : 1);
-            }
-        }
-        public NVMemOffset_Paremeter(SLAVEBOARD _slave)
-        {
-            slave = _slave;
-        }
-    }
+		public static void SaveUI_Panel(CfgData data)
+		{
+		}
 
-    public class NVMemOffset_ISMParemeter : NVMemOffset
-    {
-        public readonly SLAVEBOARD slave;
-        public override int value
-        {
-            get
-            {
-                return _offset = slave == SLAVEBOARD.SLAVE1 ? 0 : 1;
-            }
-        }
-        public NVMemOffset_ISMParemeter(SLAVEBOARD _slave)
-        {
-            slave = _slave;
-        }
-    }
+		/// <summary>
+		/// Every child control must have a public PrintExcel method with no parameters, or Invoke
+		/// throws.
+		/// </summary>
+		public static void PrintExcel_Panel(CfgData data)
+		{
+			foreach (Control ctrl in data.ui.ctrl.Controls) {
+				ctrl.GetType().GetMethod("PrintExcel").Invoke(ctrl, null);
+			}
+		}
 
-    public class NVMemOffset_AnalogParemeter : NVMemOffset
-    {
-        public readonly SLAVEBOARD slave;
-        public override int value
-        {
-            get
-            {
-                return _offset = slave == SLAVEBOARD.SLAVE1 ? 0 : 1;
-            }
-        }
-        public NVMemOffset_AnalogParemeter(SLAVEBOARD _slave)
-        {
-            slave = _slave;
-        }
-    }
-
-    public class NVMemOffset_Paremeter_Linear : NVMemOffset
-    {
-        public readonly SLAVEBOARD slave;
-        public readonly E_MEAID meaid;
-        public override int value
-        {
-            get
-            {
-                // 8 slots per board, a block of 4 chosen by sensor type, then the measurement id;
-                // for example SLAVE2, key not 0, id 2 gives 8 + 4 + 2 = 14.
-                return _offset = (slave == SLAVEBOARD.SLAVE1 ? 0 : 8) + ((int)CUpdateBuffer.GetCurrentSensorType(slave).Key == 0 ? 0 : 4) + (int)meaid;
-            }
-        }
-
-        public NVMemOffset_Paremeter_Linear(SLAVEBOARD _slave, E_MEAID _meaid)
-        {
-            slave = _slave;
-            meaid = _meaid;
-        }
-    }
-
-    public class NVMemOffset_Relay : NVMemOffset
-    {
-        public readonly BOARDINDEX slave;
-        public readonly E_NVMEM_M_FS_ID resid;
-        public override int value
-        {
-            get
-            {
-                // The offset is read from the main board EEPROM buffer at runtime, so it follows
-                // whatever the cached image holds now.
-                CUpdateBuffer cub = CUpdateBuffer.GetInstance();
-                Model model = Model.GetInstance();
-                var res = model.NVMem_Main_FS_Table[resid];
-                // Byte address equals page times main page size plus the field start, plus 1 for
-                // any board other than SLAVE1.
-                int offset = (int)res.Page * CUpdateBuffer.GetNvmemPageSize(BOARDINDEX.BOARDINDEX_MAIN) + res.StartAddr + (BOARDINDEX.BOARDINDEX_SLAVE1 == slave ? 0 : 1);
-                // The stored byte is 1-based and is made 0-based here; a stored 0 gives -1.
-                return _offset = cub.EEPROMBuf[0][offset] - 1;
-            }
-        }
-
-        public NVMemOffset_Relay(BOARDINDEX _slave, E_NVMEM_M_FS_ID rid)
-        {
-            slave = _slave;
-            resid = rid;
-        }
-    }
-
-    public class NVMemOffset_Favorite : NVMemOffset
-    {
-        int userindex;
-        int favindex = -1;
-        public override int value
-        {
-            get
-            {
-                // Each user takes 4 slots, so user 2 starts at 8; favindex is stored but plays no
-                // part in the offset.
-                return _offset = userindex*4;
-            }
-        }
-        public int FavIndex
-        {
-            set
-            {
-                favindex = value;
-            }
-        }
-
-        public int UserIndex
-        {
-            get
-            {
-                return userindex;
-            }
-        }
-
-        public NVMemOffset_Favorite(int user)
-        {
-            userindex = user;
-        }
-    }
-
-    public class NVMemOffset_Access : NVMemOffset
-    {
-        int userindex;
-        public override int value
-        {
-            get
-            {
-                // Each user record is 22 units long, so user 3 starts at 66.
-                const int AccessSize = 1 + 9 + 8 + 4; //SystemGeneral + QuickSetMenu + StackMode + PermitFavLogContent
-                return _offset = AccessSize * userindex;
-            }
-        }
-
-        public NVMemOffset_Access(int idx)
-        { userindex = idx;}
-    }
-    public class NVMemOffset_CalEdit : NVMemOffset
-    {
-        public readonly SLAVEBOARD slave;
-        public override int value
-        {
-            get
-            {
-                return _offset = slave == SLAVEBOARD.SLAVE1 ? 0 : 1;
-            }
-        }
-        public NVMemOffset_CalEdit(SLAVEBOARD _slave)
-        {
-            slave = _slave;
-        }
-    }
+		/// <summary>
+		/// Events are turned off around the reset so that clearing a control does not fire its
+		/// change handlers; turning them back on must always follow.
+		/// </summary>
+		public static void ClearUI(Control ctrl)
+		{
+			object items=Helper.DisableControlEvents(ctrl);//添加代码屏蔽触发    
+			if (ctrl.GetType() == typeof(ComboBox))
+			{
+				var comb = (ComboBox)ctrl;
+				comb.SelectedIndex = -1;
+			}
+			else if (ctrl.GetType() == typeof(TextBox))
+			{
+			}
+			else if (ctrl.GetType() == typeof(RadioButton))
+			{
+				var radioBtn = (RadioButton)ctrl;
+				radioBtn.Checked = false;
+			}
+			else if (ctrl.GetType() == typeof(CheckBox))
+			{
+				var chtChk = (CheckBox)ctrl;
+				chtChk.Checked = false;
+			}
+			else if (ctrl.GetType() == typeof(Label))
+			{
+				var lab = (Label)ctrl;
+				lab.Text = "";
+			}
+			Helper.EnableControlEvents(ctrl,items);//去除屏蔽，恢复原有的触发
+		}
+	}
 }

@@ -14,7 +14,7 @@ such images from its own constants only:
 
 Rerun: python3 stubs/make_images.py   (from anywhere; it writes next to itself)
 
-Layout (src/Model.2.cs tables): a field lies at page * 256 + start + index * length. Strings are
+Layout (src/Model.FieldTables.cs tables): a field lies at page * 256 + start + index * length. Strings are
 ASCII, NUL-padded; multi-byte numbers are stored low byte first (as CUpdateBuffer does). Every
 page ends in a CRC16-CCITT (polynomial 0x1021, start 0xFFFF) over its first 254 bytes, stored high
 byte first, as TabForm1.UpdateCRC computes it.

@@ -7,7 +7,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Issue 5: each tab's controls are bound to their fields (src/TabForm1.15.cs). A value placed
+    /// Issue 5: each tab's controls are bound to their fields (src/TabForm1.Bindings.cs). A value placed
     /// in the image shows in the control after its refresh (SetUI); a value set in the control is
     /// in the image after its save (SaveUI).
     /// </summary>

@@ -8,7 +8,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
     /// Jobs 18 and 19: the EasyClean setting tab (M400 image, version V002) and the EC500
-    /// controller tab (program flow, media adapter, installation; src/TabForm1.18.cs).
+    /// controller tab (program flow, media adapter, installation; src/TabForm1.EasyClean.cs).
     /// </summary>
     public class EasyCleanTests
     {

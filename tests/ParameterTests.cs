@@ -6,7 +6,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
     /// Jobs 6, 11, 12 and 13: the parameter, ISM setup, PID and user-management handlers
-    /// (src/TabForm1.17.cs) on the M400 stand-in image.
+    /// (src/TabForm1.ParameterPIDISMSetup.cs) on the M400 stand-in image.
     /// </summary>
     public class ParameterTests
     {

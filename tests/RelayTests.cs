@@ -6,7 +6,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
     /// Jobs 8, 9 and 10: the setpoint, relay, alarm/clean and ISM sensor alarm handlers and the
-    /// relay bookkeeping (src/TabForm1.16.cs) on the M400 stand-in image.
+    /// relay bookkeeping (src/TabForm1.SetpointsRelays.cs) on the M400 stand-in image.
     /// </summary>
     public class RelayTests
     {

@@ -193,8 +193,9 @@ namespace M4002WG2TCTDll.M4002WG2
         #region ISM setup
 
         /// <summary>
-        /// Same check as the pH counters and initial values in TabForm1.10.cs: a number within
-        /// min..max, otherwise the range message and the stored value back.
+        /// Same check as the pH counters and initial values in
+        /// TabForm1.DigitalInputsHartISMSetup.cs: a number within min..max, otherwise the range
+        /// message and the stored value back.
         /// </summary>
         private void SaveIsmLimit(TextBox t, Double min, Double max)
         {
@@ -723,9 +724,9 @@ namespace M4002WG2TCTDll.M4002WG2
         #region User management: EC access rights
 
         /// <summary>
-        /// The ID part of the U*Access*_CheckedChanged handlers in TabForm1.12.cs/13.cs: an access
-        /// box is available only while its user has an ID ("---" or a masked "---" marks an unused
-        /// slot). The EC favourites are gated only in the U*AccessWizard_CheckedChanged handlers.
+        /// The ID part of the U*Access*_CheckedChanged handlers in TabForm1.User1User2Access.cs and
+        /// TabForm1.User3AccessFavourites.cs: an access box is available only while its user has an
+        /// ID ("---" or a masked "---" marks an unused slot). The EC favourites are gated only in the U*AccessWizard_CheckedChanged handlers.
         /// </summary>
         private bool IsUserIDActive(TextBox userID)
         {
