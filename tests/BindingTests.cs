@@ -7,7 +7,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Issue 5: each tab's controls are bound to their fields (src/TabForm1.Bindings.cs). A value placed
+    /// Each tab's controls are bound to their fields (src/TabForm1.Bindings.cs). A value placed
     /// in the image shows in the control after its refresh (SetUI); a value set in the control is
     /// in the image after its save (SaveUI).
     /// </summary>
@@ -189,7 +189,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(f.user2FavPID.Checked);
         }
 
-        // Issue 15: with four favourites, unticking one and ticking another keeps the new one
+        // With four favourites, unticking one and ticking another keeps the new one
         // after close and reopen.
         [Fact]
         public void UserManagement_FavouriteSwapAtTheLimitSurvivesReopen()
@@ -216,7 +216,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(4, f.user2CheckedFavoriteMenus);
         }
 
-        // Issue 15: user 2's Reset box counts towards the limit of four, as every other box does.
+        // User 2's Reset box counts towards the limit of four, as every other box does.
         [Fact]
         public void UserManagement_User2ResetFavouriteCountsTowardsTheLimit()
         {

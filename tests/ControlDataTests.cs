@@ -16,7 +16,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             return TextBoxData.Paremeter.CalPressure.Ratio[code];
         }
 
-        // Job 6: the unit chosen in the box converts with its own factor (mbar per unit).
+        // The unit chosen in the box converts with its own factor (mbar per unit).
         [Fact]
         public void PressureUnitCodesConvertWithTheirOwnRatio()
         {
@@ -27,7 +27,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(68.946f, RatioOf("psi"));
         }
 
-        // Job 12: channel and measurement share one byte, a measurement slot; "" stores none.
+        // Channel and measurement share one byte, a measurement slot; "" stores none.
         [Fact]
         public void PidChannelAndMeasurementShareOneSlotByte()
         {
@@ -51,7 +51,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal((byte)E_MEAID.M_NONE, Convert.ToByte(CUpdateBuffer.GetNvmemValue(ch.eeprom)));
         }
 
-        // Job 10: an event box bound with a byte mask shows and writes only its own bit.
+        // An event box bound with a byte mask shows and writes only its own bit.
         [Fact]
         public void AlarmEventBoxUsesItsByteMask()
         {

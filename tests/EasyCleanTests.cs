@@ -7,7 +7,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Jobs 18 and 19: the EasyClean setting tab (M400 image, version V002) and the EC500
+    /// The EasyClean setting tab (M400 image, version V002) and the EC500
     /// controller tab (program flow, media adapter, installation; src/TabForm1.EasyClean.cs).
     /// </summary>
     public class EasyCleanTests
@@ -65,7 +65,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Call(f, "listViewConfig_Click");
         }
 
-        // Job 19: a step added to a program is appended to its list and to its field.
+        // A step added to a program is appended to its list and to its field.
         [Fact]
         public void AddedStepIsAppendedToListAndField()
         {
@@ -85,7 +85,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("Rinse Water", list.Items[5].SubItems[1].Text);
         }
 
-        // Job 19: the selected step is shown in the editor and replaced by the edited one.
+        // The selected step is shown in the editor and replaced by the edited one.
         [Fact]
         public void ModifiedStepReplacesTheSelectedOne()
         {
@@ -105,7 +105,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("Purge Air", Field<ListView>(f, "listViewConfig").Items[2].SubItems[1].Text);
         }
 
-        // Job 19: removing a step moves the later steps up and clears the freed slot.
+        // Removing a step moves the later steps up and clears the freed slot.
         [Fact]
         public void RemovedStepShiftsTheRestUp()
         {
@@ -137,7 +137,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(30, Field<ListView>(f, "listViewConfig").Items.Count);
         }
 
-        // Job 19: choosing pump 2 shows its page in the media adapter panel.
+        // Choosing pump 2 shows its page in the media adapter panel.
         [Fact]
         public void ChoosingPump2ShowsItsPage()
         {
@@ -167,7 +167,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(10, Convert.ToInt32(CUpdateBuffer.GetNvmemValue(f.m_UI_DATA[f.textImmersionParking].eeprom)));
         }
 
-        // Job 18: the periodic maintenance mode switches between the fixed-interval and weekly pages.
+        // The periodic maintenance mode switches between the fixed-interval and weekly pages.
         [Fact]
         public void MaintenanceModeSwitchesBetweenFixedIntervalAndWeekly()
         {

@@ -5,7 +5,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Jobs 6, 11, 12 and 13: the parameter, ISM setup, PID and user-management handlers
+    /// The parameter, ISM setup, PID and user-management handlers
     /// (src/TabForm1.ParameterPIDISMSetup.cs) on the M400 stand-in image.
     /// </summary>
     public class ParameterTests
@@ -20,7 +20,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             box.SelectedIndex = box.Items.IndexOf(item);
         }
 
-        // Job 6: a linear compensation enables both coefficient boxes of its measurement, and a
+        // A linear compensation enables both coefficient boxes of its measurement, and a
         // coefficient typed there reaches its field.
         [Fact]
         public void LinearCompensationEnablesItsCoefficientsAndStoresThem()
@@ -68,7 +68,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("1.5", f.ch1m3Linear.Text);
         }
 
-        // Job 6: the calibration pressure typed in psi is stored in the field's unit (mbar).
+        // The calibration pressure typed in psi is stored in the field's unit (mbar).
         [Fact]
         public void O2CalibrationPressureInPsiIsStoredInFieldUnit()
         {
@@ -84,7 +84,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(689.46f, Convert.ToSingle(Stored(f, f.ch1CalPressure)), 2);
         }
 
-        // Job 12: the PID mode enables the relay group it drives.
+        // The PID mode enables the relay group it drives.
         [Fact]
         public void PidModeSwitchesRelayGroups()
         {
@@ -104,7 +104,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(f.pid1RelayPFGroup.Enabled);
         }
 
-        // Job 11: an ISM limit out of range is refused with its message and not stored.
+        // An ISM limit out of range is refused with its message and not stored.
         [Fact]
         public void IsmLimitOutOfRangeIsRefused()
         {
@@ -165,7 +165,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(before, Stored(f, f.ch1O2ClaveMax));
         }
 
-        // Job 13: a user's EC access right sets its bit in the image when the window is saved.
+        // A user's EC access right sets its bit in the image when the window is saved.
         [Fact]
         public void UserEcAccessRightSetsItsBit()
         {
@@ -207,7 +207,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(f.U1AccessCalMeter.Checked);
         }
 
-        // Issue 14: hold "Fixed" (index 2, as the fixed value's range check takes it) enables the
+        // Hold "Fixed" (index 2, as the fixed value's range check takes it) enables the
         // fixed value box.
         [Fact]
         public void FixedHoldEnablesFixedValue()
@@ -233,7 +233,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(shown, f.a1min.Text);
         }
 
-        // Issue 14: an output switched off and on again gets back the limit boxes of its type.
+        // An output switched off and on again gets back the limit boxes of its type.
         [Fact]
         public void OutputSwitchedBackOnEnablesLimitsOfItsType()
         {
@@ -245,7 +245,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.True(f.a2max1.Enabled);
         }
 
-        // Issue 14: PID channel "none" is still none in the image after the window is saved.
+        // PID channel "none" is still none in the image after the window is saved.
         [Fact]
         public void PidChannelNoneIsSaved()
         {
@@ -256,7 +256,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal((byte)E_MEAID.M_NONE, Convert.ToByte(CUpdateBuffer.GetNvmemValue(cfg.eeprom)));
         }
 
-        // Issue 14: a fraction in a whole-number field is refused with the integer message.
+        // A fraction in a whole-number field is refused with the integer message.
         [Fact]
         public void FractionInWholeNumberFieldIsRefused()
         {

@@ -5,7 +5,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Jobs 8, 9 and 10: the setpoint, relay, alarm/clean and ISM sensor alarm handlers and the
+    /// The setpoint, relay, alarm/clean and ISM sensor alarm handlers and the
     /// relay bookkeeping (src/TabForm1.SetpointsRelays.cs) on the M400 stand-in image.
     /// </summary>
     public class RelayTests
@@ -38,7 +38,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             tp.SelectedIndex = type;
         }
 
-        // Job 8: type, value, relay and hysteresis of a setpoint reach its fields.
+        // Type, value, relay and hysteresis of a setpoint reach its fields.
         [Fact]
         public void SetpointTypeValueRelayAndHysteresisReachTheirFields()
         {
@@ -130,7 +130,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(0, f.sp3UsedRelay);
         }
 
-        // Job 9/10: the alarm relays share the bookkeeping; the ISM alarm relay refuses a relay
+        // The alarm relays share the bookkeeping; the ISM alarm relay refuses a relay
         // the general alarm holds.
         [Fact]
         public void IsmAlarmRelayIsRefusedWhenTheGeneralAlarmHoldsIt()
@@ -195,7 +195,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(12, Convert.ToInt32(Stored(f, f.r1delay)));
         }
 
-        // Issue 13: Mono disables the window around a message box, which reaches every relay
+        // Mono disables the window around a message box, which reaches every relay
         // combo's EnabledChanged; a setpoint's relay stays held through it.
         [Fact]
         public void RelayHeldBySetpointIsStillRefusedAfterAMessageBox()
@@ -215,7 +215,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(0, f.sp2UsedRelay);
         }
 
-        // Issue 13: the pulse length and pulse frequency combos share their bytes; only the group
+        // The pulse length and pulse frequency combos share their bytes; only the group
         // of the stored mode holds the relays, so leaving pulse frequency meets no PID relay.
         [Fact]
         public void PidModeSwitchToAoutShowsNoConflictWithThePidItself()
@@ -231,7 +231,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(0, f.pid1UsedPFRealy1);
         }
 
-        // Issue 13: with no relay the general alarm's delay box, loaded as at start, is left as it
+        // With no relay the general alarm's delay box, loaded as at start, is left as it
         // was: it does not show the relay-state bytes stored before the delay field.
         [Fact]
         public void AlarmDelayOfNoRelayDoesNotShowTheRelayStates()

@@ -8,7 +8,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Jobs 1, 2 and 3: the start opens the window on the image with the tabs of its model,
+    /// The start opens the window on the image with the tabs of its model,
     /// closing saves the image, and Sync Time reaches the transmitter's clock stand-in.
     /// </summary>
     public class StartTests
@@ -23,7 +23,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             return f.tabControl1.TabPages.Contains((TabPage)Field(f, page));
         }
 
-        // Job 1 and 3: an M400 image opens the transmitter tabs (EasyClean Setting from V002 on)
+        // An M400 image opens the transmitter tabs (EasyClean Setting from V002 on)
         // and the System tab shows the model and serial number held in the image.
         [Fact]
         public void M400ImageOpensItsTabsAndShowsModelAndSerialNumber()
@@ -39,7 +39,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("B234567890", f.meterSN.Text);
         }
 
-        // Job 1: the EC500 part number opens the EasyClean tab instead of the transmitter tabs.
+        // The EC500 part number opens the EasyClean tab instead of the transmitter tabs.
         [Fact]
         public void EC500ImageOpensTheEasyCleanTab()
         {
@@ -51,7 +51,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(HasTab(f, "tabPage22"));
         }
 
-        // Job 2: after a change, closing leaves the changed value and valid page CRCs in the file.
+        // After a change, closing leaves the changed value and valid page CRCs in the file.
         [Fact]
         public void ClosingWritesTheChangedValueAndValidCrcsToTheImageFile()
         {
@@ -78,7 +78,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             }
         }
 
-        // Job 2: every binding writes back what it loaded, so closing an unchanged window leaves
+        // Every binding writes back what it loaded, so closing an unchanged window leaves
         // each page's data as it was, on each image.
         [Fact]
         public void ClosingWithoutChangesKeepsTheImage()
@@ -105,7 +105,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             }
         }
 
-        // Issue 12: on each image, after start, every enabled combo of the model's tabs shows a
+        // On each image, after start, every enabled combo of the model's tabs shows a
         // stored item and every enabled text box can be left unchanged without a message. Not
         // checked: Custom Key (no list), the EC500 program and pump selectors, the hidden channel
         // 2 hold pin, and the EC500 daylight saving boxes, whose main-board fields lie on the
@@ -129,7 +129,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             }
         }
 
-        // Job 3: Sync Time hands the computer's time to the transmitter's clock.
+        // Sync Time hands the computer's time to the transmitter's clock.
         [Fact]
         public void SyncTimeSetsTheTransmitterClock()
         {
@@ -152,7 +152,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
                 Assert.False(f.HandleDigital(bad), bad);
         }
 
-        // Job 3: the 31st is refused in a 30-day summer month and kept in a 31-day one.
+        // The 31st is refused in a 30-day summer month and kept in a 31-day one.
         [Fact]
         public void SummerDayThirtyOneIsRefusedInAprilAndKeptInMay()
         {

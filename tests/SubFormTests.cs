@@ -5,7 +5,7 @@ using Xunit;
 namespace M4002WG2TCTDll.M4002WG2.Tests
 {
     /// <summary>
-    /// Jobs 4, 18, 19 and 20: the sub-forms the main window hosts (channel setup, calibration
+    /// The sub-forms the main window hosts (channel setup, calibration
     /// presets, periodic maintenance, media adapter pumps) and their report rows.
     /// </summary>
     public class SubFormTests
@@ -50,7 +50,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             return items;
         }
 
-        // Issue 16, point 4: switching ISM -> Analog shows the temperature source the image holds
+        // Switching ISM -> Analog shows the temperature source the image holds
         // and enables the temperature value only for the Fixed source.
         [Fact]
         public void AnalogModeShowsTheStoredTemperatureSource()
@@ -63,7 +63,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.False(f.ch1TValue.Enabled);
         }
 
-        // Job 4: a measurement unit and a sensor type chosen on the channel page are stored, and
+        // A measurement unit and a sensor type chosen on the channel page are stored, and
         // the range boxes are refilled for them.
         [Fact]
         public void ChannelUnitAndSensorTypeAreStoredAndRangesFollow()
@@ -117,7 +117,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("0.01", ch.ch1m1Resolution.SelectedItem);
         }
 
-        // Job 18: the pH program box switches between the 1-point and 2-point pages; the 1-point
+        // The pH program box switches between the 1-point and 2-point pages; the 1-point
         // page stores its buffer table and buffer and refuses a buffer out of range.
         [Fact]
         public void PhPresetPagesSwitchAndStoreTheirBuffers()
@@ -153,7 +153,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal((byte)1, Stored(cal1, cal1.cbxpHCal1BufTable));
         }
 
-        // Job 18: a weekly program is stored in the slot of its weekday and program number, and an
+        // A weekly program is stored in the slot of its weekday and program number, and an
         // hour out of range is refused.
         [Fact]
         public void WeeklyProgramIsStoredInItsDayAndProgramSlot()
@@ -196,7 +196,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("Cyclical", f.weeklyfrm.cbxWeeklyMode.SelectedItem);
         }
 
-        // Job 18: a fixed-interval program's interval is stored in the chosen program's slot.
+        // A fixed-interval program's interval is stored in the chosen program's slot.
         [Fact]
         public void FixedIntervalIsStoredInTheChosenProgram()
         {
@@ -215,7 +215,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(48f, Slot(E_NVMEM_M_FS_ID.ID_FS_EC_FIXED_INTERVAL_PROG_INTERVAL, 2));
         }
 
-        // Job 19: pump 2's medium and setpoint land in pump 2's fields, not pump 1's.
+        // Pump 2's medium and setpoint land in pump 2's fields, not pump 1's.
         [Fact]
         public void PumpTwoMediumAndSetpointLandInPumpTwosFields()
         {
@@ -239,7 +239,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal(6.5f, CUpdateBuffer.GetNvmemValue(new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_PUMP2_SETPOINT)));
         }
 
-        // Job 20: the media adapter rows of pumps 2 and 3 carry their own number and stored values.
+        // The media adapter rows of pumps 2 and 3 carry their own number and stored values.
         [Fact]
         public void MediaAdapterRowsHoldEachPumpsValues()
         {
@@ -257,7 +257,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Null(table[1, 0]);
         }
 
-        // Job 20: the calibration presets row holds the stored 2-point buffers.
+        // The calibration presets row holds the stored 2-point buffers.
         [Fact]
         public void CalibrationPresetsRowHoldsTheStoredBuffers()
         {
