@@ -21,37 +21,37 @@ namespace M4002WG2TCTDll.M4002WG2
             systemgroup.Visible = false;
             // The model label and the meter part number label below both read ID_FS_EC400_PN, so
             // they show the same stored value through different formatting.
-            CfgData cfgData = new CfgData0((UICtrl)new UICtrl_Label(this.transMitterModel, new Opt(LabelData.System.Model.SetUI_Label)), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_EC400_PN, true));
+            CfgData cfgData = new CfgData0(new UICtrl_Label(this.transMitterModel, new Opt(LabelData.System.Model.SetUI_Label)), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_EC400_PN, true));
             this.DataBind(cfgData);
             // The meter's part and serial numbers are read from ID_FS_EC400_*, while the board's
             // come from ID_FS_CB_*.
-            cfgData = new CfgData0((UICtrl)new UICtrl_Label(this.meterPN), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_EC400_PN, true));
+            cfgData = new CfgData0(new UICtrl_Label(this.meterPN), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_EC400_PN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData0((UICtrl)new UICtrl_Label(this.meterSN), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_EC400_SN, true));
+            cfgData = new CfgData0(new UICtrl_Label(this.meterSN), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_EC400_SN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbPN), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_PN, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbPN), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_PN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbSN), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_SN, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbSN), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_SN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbHW), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_HW_VER, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbHW), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_HW_VER, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbSW), (NVMem)new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_SW_VER, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbSW), new ControlNVMem(E_NVMEM_C_FS_ID.ID_FS_CB_SW_VER, true));
             this.DataBind(cfgData);
             // Each combo box gets its item list from the type passed here, so the stored value has
             // to match one of that type's entries.
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.language, typeof(ComboBoxData.System.Language)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SYSTEM_LANGUAGE));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.language, typeof(ComboBoxData.System.Language)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SYSTEM_LANGUAGE));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.sMonth, typeof(ComboBoxData.System.Month)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERMONTH));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.sMonth, typeof(ComboBoxData.System.Month)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERMONTH));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.sDay, typeof(ComboBoxData.System.Day)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERDAY));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.sDay, typeof(ComboBoxData.System.Day)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERDAY));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.wMonth, typeof(ComboBoxData.System.Month)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERMONTH));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.wMonth, typeof(ComboBoxData.System.Month)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERMONTH));
             this.DataBind(cfgData);
             // The summer and winter days use the same Day list, and both months use the same Month
             // list.
-            cfgData = new CfgData2((UICtrl)new UICtrl_ComboBox(this.wDay, typeof(ComboBoxData.System.Day)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERDAY));
+            cfgData = new CfgData2(new UICtrl_ComboBox(this.wDay, typeof(ComboBoxData.System.Day)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERDAY));
             this.DataBind(cfgData);
-            cfgData = new CfgData2((UICtrl)new UICtrl_ComboBox(this.shiftHour, typeof(ComboBoxData.System.Hour)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TIMESHIFT));
+            cfgData = new CfgData2(new UICtrl_ComboBox(this.shiftHour, typeof(ComboBoxData.System.Hour)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TIMESHIFT));
             this.DataBind(cfgData);
         }
     }

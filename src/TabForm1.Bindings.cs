@@ -216,40 +216,40 @@ namespace M4002WG2TCTDll.M4002WG2
         /// </summary>
         private void BindUIData_System()
         {
-            CfgData cfgData = new CfgData0((UICtrl)new UICtrl_Label(this.transMitterModel, new Opt(LabelData.System.Model.SetUI_Label)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TRANSMITTER_PN, true));
+            CfgData cfgData = new CfgData0(new UICtrl_Label(this.transMitterModel, new Opt(LabelData.System.Model.SetUI_Label)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TRANSMITTER_PN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData0((UICtrl)new UICtrl_Label(this.meterPN), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TRANSMITTER_PN, true));
+            cfgData = new CfgData0(new UICtrl_Label(this.meterPN), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TRANSMITTER_PN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData0((UICtrl)new UICtrl_Label(this.meterSN, new Opt(LabelData.System.SN.SetUI_Label)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TRANSMITTER_SN, true));
+            cfgData = new CfgData0(new UICtrl_Label(this.meterSN, new Opt(LabelData.System.SN.SetUI_Label)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TRANSMITTER_SN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbPN), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_PN, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbPN), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_PN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbSN), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_SN, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbSN), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_SN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbHW), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_HW_VER, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbHW), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_HW_VER, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.mbSW), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_SW_VER, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.mbSW), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_MAINBOARD_SW_VER, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.db1PN), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SLAVEBOARD1_PN, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.db1PN), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SLAVEBOARD1_PN, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.db1SN), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SLAVEBOARD1_SN, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.db1SN), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SLAVEBOARD1_SN, true));
             this.DataBind(cfgData);
             // The sensor board keeps its own versions in its own image.
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.db1HW), new NVMem(E_NVMEM_S_FS_ID.ID_FS_SLAVEBOARD_HW_VER, BOARDINDEX.BOARDINDEX_SLAVE1, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.db1HW), new NVMem(E_NVMEM_S_FS_ID.ID_FS_SLAVEBOARD_HW_VER, BOARDINDEX.BOARDINDEX_SLAVE1, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_Label(this.db1SW), new NVMem(E_NVMEM_S_FS_ID.ID_FS_SLAVEBOARD_SW_VER, BOARDINDEX.BOARDINDEX_SLAVE1, true));
+            cfgData = new CfgData1(new UICtrl_Label(this.db1SW), new NVMem(E_NVMEM_S_FS_ID.ID_FS_SLAVEBOARD_SW_VER, BOARDINDEX.BOARDINDEX_SLAVE1, true));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.language, typeof(ComboBoxData.System.Language)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SYSTEM_LANGUAGE));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.language, typeof(ComboBoxData.System.Language)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SYSTEM_LANGUAGE));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.sMonth, typeof(ComboBoxData.System.Month)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERMONTH));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.sMonth, typeof(ComboBoxData.System.Month)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERMONTH));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.sDay, typeof(ComboBoxData.System.Day)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERDAY));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.sDay, typeof(ComboBoxData.System.Day)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_SUMMERDAY));
             this.DataBind(cfgData);
-            cfgData = new CfgData1((UICtrl)new UICtrl_ComboBox(this.wMonth, typeof(ComboBoxData.System.Month)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERMONTH));
+            cfgData = new CfgData1(new UICtrl_ComboBox(this.wMonth, typeof(ComboBoxData.System.Month)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERMONTH));
             this.DataBind(cfgData);
-            cfgData = new CfgData2((UICtrl)new UICtrl_ComboBox(this.wDay, typeof(ComboBoxData.System.Day)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERDAY));
+            cfgData = new CfgData2(new UICtrl_ComboBox(this.wDay, typeof(ComboBoxData.System.Day)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_WINTERDAY));
             this.DataBind(cfgData);
-            cfgData = new CfgData2((UICtrl)new UICtrl_ComboBox(this.shiftHour, typeof(ComboBoxData.System.Hour)), (NVMem)new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TIMESHIFT));
+            cfgData = new CfgData2(new UICtrl_ComboBox(this.shiftHour, typeof(ComboBoxData.System.Hour)), new MainNVMem(E_NVMEM_M_FS_ID.ID_FS_TIMESHIFT));
             this.DataBind(cfgData);
         }
 
