@@ -695,7 +695,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
                 E_MEASUNITINDEX unitIndex = CUpdateBuffer.GetCurrentMeas(boardidx, GetMeasurementIndex(a1Measure.Text));
 
-                double caluse = double.Parse(tb.Text);
+                double readVal = double.Parse(tb.Text);
                 // The upper bound is the smallest of the unit limit and every enabled higher
                 // point; with a unit max of 20, mid 8 and max 12, the minimum may be at most 8.
                 double maxVal = BoundaryValueCheck.ConfigData_Aout_MaxVal[unitIndex];
@@ -716,7 +716,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 }
 
                 double minVal = BoundaryValueCheck.ConfigData_Aout_MinVal[unitIndex];
-                if (caluse < minVal || caluse > maxVal)
+                if (readVal < minVal || readVal > maxVal)
                 {
                     // While loading, out-of-range values are saved without a message.
                     if (OnLoading == false)
@@ -761,7 +761,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
                 E_MEASUNITINDEX unitIndex = CUpdateBuffer.GetCurrentMeas(boardidx, GetMeasurementIndex(a2Measure.Text));
 
-                double caluse = double.Parse(tb.Text);
+                double readVal = double.Parse(tb.Text);
                 // The upper bound is the smallest of the unit limit and every enabled higher
                 // point; with a unit max of 20, mid 8 and max 12, the minimum may be at most 8.
                 double maxVal = BoundaryValueCheck.ConfigData_Aout_MaxVal[unitIndex];
@@ -782,7 +782,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 }
 
                 double minVal = BoundaryValueCheck.ConfigData_Aout_MinVal[unitIndex];
-                if (caluse < minVal || caluse > maxVal)
+                if (readVal < minVal || readVal > maxVal)
                 {
                     // While loading, out-of-range values are saved without a message.
                     if (OnLoading == false)
@@ -837,7 +837,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
                 E_MEASUNITINDEX unitIndex = CUpdateBuffer.GetCurrentMeas(boardidx, GetMeasurementIndex(a1Measure.Text));
 
-                double caluse = double.Parse(tb.Text);
+                double readVal = double.Parse(tb.Text);
                 // The mid point must lie between the minimum and the maximum, each further clamped
                 // by the unit limits; with min 4, max 12 and unit limits 0 to 20, mid is allowed
                 // from 4 to 12.
@@ -849,7 +849,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 tmpVal = double.Parse(a1min.Text);
                 if (minVal < tmpVal) minVal = tmpVal;
 
-                if (caluse < minVal || caluse > maxVal)
+                if (readVal < minVal || readVal > maxVal)
                 {
                     if (OnLoading == false)
                     {
@@ -893,7 +893,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
                 E_MEASUNITINDEX unitIndex = CUpdateBuffer.GetCurrentMeas(boardidx, GetMeasurementIndex(a2Measure.Text));
 
-                double caluse = double.Parse(tb.Text);
+                double readVal = double.Parse(tb.Text);
                 // The mid point must lie between the minimum and the maximum, each further clamped
                 // by the unit limits.
                 double maxVal = BoundaryValueCheck.ConfigData_Aout_MaxVal[unitIndex];
@@ -904,7 +904,7 @@ namespace M4002WG2TCTDll.M4002WG2
                 tmpVal = double.Parse(a2min.Text);
                 if (minVal < tmpVal) minVal = tmpVal;
 
-                if (caluse < minVal || caluse > maxVal)
+                if (readVal < minVal || readVal > maxVal)
                 {
                     if (OnLoading == false)
                     {
@@ -960,7 +960,7 @@ namespace M4002WG2TCTDll.M4002WG2
 
                 E_MEASUNITINDEX unitIndex = CUpdateBuffer.GetCurrentMeas(boardidx, GetMeasurementIndex(a1Measure.Text));
 
-                double caluse = double.Parse(tb.Text);
+                double readVal = double.Parse(tb.Text);
 
                 double maxVal = BoundaryValueCheck.ConfigData_Aout_MaxVal[unitIndex];
                 // The lower bound is the largest of the unit limit and every enabled lower point,
@@ -985,7 +985,7 @@ namespace M4002WG2TCTDll.M4002WG2
                     }
                 }
 
-                if (caluse < minVal || caluse > maxVal)
+                if (readVal < minVal || readVal > maxVal)
                 {
                     if (OnLoading == false)
                     {

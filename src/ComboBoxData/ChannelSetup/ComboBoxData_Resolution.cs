@@ -95,7 +95,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
                 KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE> sensor =new KeyValuePair<E_CHANNEL_ATTR, E_SENSOR_TYPE>(channelForm.chanattr, (E_SENSOR_TYPE)SensorType);
 
                 NVMemOffset_Meas offset = (NVMemOffset_Meas)data.eeprom.offset;
-                int defaltVal = GetDefaultResolutionVal(sensor.Value, ((int)offset.meaid) % 4);
+                int defaultVal = GetDefaultResolutionVal(sensor.Value, ((int)offset.meaid) % 4);
 
                 ChannelForm ui = (ChannelForm)cbb.Parent;
 
@@ -131,7 +131,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
                 // the catch swallows the exception.
                 for (int i = 0; i < Index2Value_All.Count; i++)
                 {
-                    if (Opts.CompareObj(Opts.ConvertT<int>(Index2Value_All[i]), defaltVal))
+                    if (Opts.CompareObj(Opts.ConvertT<int>(Index2Value_All[i]), defaultVal))
                     {
                         cbb.SelectedIndex = i;
                         return;
@@ -304,11 +304,11 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
 
             if (!data.Enable || -1 == cbb.SelectedIndex) return;
 
-            SLAVEBOARD slaveBommmon = SLAVEBOARD.SLAVE1;
+            SLAVEBOARD otherSlave = SLAVEBOARD.SLAVE1;
             E_CHANNEL_ATTR chanAtt = E_CHANNEL_ATTR.CHANATTR_ISM;
             if (channelForm.slave == SLAVEBOARD.SLAVE1)
             {
-                slaveBommmon = SLAVEBOARD.SLAVE2;
+                otherSlave = SLAVEBOARD.SLAVE2;
                 // The rBCh2ISM radio being checked maps to ISM here. The bit value written
                 // depends on that mapping.
                 chanAtt = ((RadioButton)TabForm1.GetInstance().m_UI_DATA[TabForm1.GetInstance().rBCh2ISM].ui.ctrl).Checked ? E_CHANNEL_ATTR.CHANATTR_ISM : E_CHANNEL_ATTR.CHANATTR_ANALOG;
@@ -316,12 +316,12 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.ChannelSetup
             }
             else if (channelForm.slave == SLAVEBOARD.SLAVE2)
             {
-                slaveBommmon = SLAVEBOARD.SLAVE1;
+                otherSlave = SLAVEBOARD.SLAVE1;
                 chanAtt = ((RadioButton)TabForm1.GetInstance().m_UI_DATA[TabForm1.GetInstance().rBCh1ISM].ui.ctrl).Checked ? E_CHANNEL_ATTR.CHANATTR_ISM : E_CHANNEL_ATTR.CHANATTR_ANALOG;
                        
             }
             byte val = Opts.ConvertT<byte>(Index2Value[cbb.SelectedIndex]);
-            val += (byte)(slaveBommmon == SLAVEBOARD.SLAVE1 ? 0:8);
+            val += (byte)(otherSlave == SLAVEBOARD.SLAVE1 ? 0:8);
             val += (byte)(chanAtt == E_CHANNEL_ATTR.CHANATTR_ISM ? 0:4);
             CUpdateBuffer.SetNvmemValue(data.eeprom, val);
         }
