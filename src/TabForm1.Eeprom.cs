@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
-using System.Text.RegularExpressions;
 using System.Data.OleDb;
 using System.Resources;
 
@@ -497,7 +496,7 @@ namespace M4002WG2TCTDll.M4002WG2
             }
             // The text with the new character must be the start of a number, so "-" and "-1" pass
             // on the way to "-12.5" and "5a" does not.
-            else if ((Regex.Match(ctrl.Text + e.KeyChar, @"^(\-?\d*\.?\d*)$").Success))
+            else if (HandleDigital(ctrl.Text + e.KeyChar))
             {
                 e.Handled = false;
                 return;
