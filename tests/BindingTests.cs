@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -95,7 +94,7 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         static bool KeyRefused(TextBox box, char key)
         {
             var e = new KeyPressEventArgs(key);
-            TestSupport.Messages(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { e }));
+            TestSupport.Messages(() => TestSupport.Raise(box, "KeyPress", e));
             return e.Handled;
         }
 

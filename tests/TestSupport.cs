@@ -77,10 +77,10 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
         }
 
         /// <summary>Raises a control's event (Leave, TextChanged, ...) through its On* method.</summary>
-        public static void Raise(Control c, string evt)
+        public static void Raise(Control c, string evt, EventArgs args = null)
         {
             typeof(Control).GetMethod("On" + evt, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(c, new object[] { EventArgs.Empty });
+                .Invoke(c, new object[] { args ?? EventArgs.Empty });
         }
 
         public static FieldInfo StaticField(Type t, string name)
