@@ -117,8 +117,9 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Assert.Equal("0.01", ch.ch1m1Resolution.SelectedItem);
         }
 
-        // The pH program box switches between the 1-point and 2-point pages; the 1-point
-        // page stores its buffer table and buffer and refuses a buffer out of range.
+        // The pH program box switches between the 1-point and 2-point pages and keeps its choice
+        // through a refresh; the 1-point page stores its buffer table and buffer and refuses a
+        // buffer out of range.
         [Fact]
         public void PhPresetPagesSwitchAndStoreTheirBuffers()
         {
@@ -132,6 +133,12 @@ namespace M4002WG2TCTDll.M4002WG2.Tests
             Select(cal1.cbxpHProgram, "Cal 2point");
             Assert.True(cal2.Visible);
             Assert.False(cal1.Visible);
+            Assert.Equal(1, cal2.cbxpHProgram.SelectedIndex);
+
+            // A sub-tab switch saves and reloads every page: the 2-point choice stays.
+            f.tabControl4.SelectedTab = f.tabPage30;
+            f.tabControl4.SelectedTab = f.tabPage29;
+            Assert.True(cal2.Visible);
             Assert.Equal(1, cal2.cbxpHProgram.SelectedIndex);
 
             Select(cal2.cbxpHProgram, "Cal 1point");

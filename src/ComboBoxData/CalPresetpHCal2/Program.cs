@@ -36,8 +36,9 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPresetpHCal2
             {
                 TabForm1.ComboBoxAddRange(box, items_pH);
 
-                // The selection always starts at value 0, "Cal 1point".
-                object progVal = 0;
+                // The preselection comes from Helper.CalPresetpHProgramIndex, shared with the
+                // first preset's program box.
+                object progVal = Helper.CalPresetpHProgramIndex;
                 for (int i = 0; i < Index2Value_pH.Count; ++i)
                 {
                     if (Opts.CompareObj(Index2Value_pH[i], progVal))
@@ -71,6 +72,7 @@ namespace M4002WG2TCTDll.M4002WG2.ComboBoxData.CalPresetpHCal2
             if (TabForm1.pHSensors.Contains(chSensors.Value))
             {
                 byte progVal = Opts.ConvertT<byte>(Index2Value_pH[box.SelectedIndex]);
+                Helper.CalPresetpHProgramIndex = progVal;
             }
             else
             {
